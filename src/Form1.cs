@@ -68,7 +68,26 @@ namespace PCSet
         private Int64 currentSecond = 0;
         int last_volume = 0;
 
-        private System.ComponentModel.IContainer components;
+        private readonly object locker_SendByteBuffer = new object();
+        private readonly object locker_CopyByteBuffer = new object();
+        private readonly object locker_SendIPAddress = new object();
+        private readonly object locker_mIpAddress = new object();
+        private readonly object locker_mEventCount = new object();
+        private readonly object locker_isCopying = new object();
+        private readonly object locker_RecvCount = new object();
+        private readonly object locker_SuccessCount = new object();
+
+        // [0] is signalled for an error reply, [1] for a good one.
+        private AutoResetEvent[] mEvent = new AutoResetEvent[2];
+        private Color FocusColor = Color.RoyalBlue;
+        private Color FocusTextColor = Color.White;
+        // Reply timeouts in milliseconds; delayTime2 is for fn 0x0E, which a monitor answers later.
+        private int delayTime = 500;
+        private int delayTime2 = 1500;
+
+        delegate void MessageBoxShow(string msg);
+        delegate void MessageBoxShowRetry(string msg, byte[] aData);
+
         private System.Windows.Forms.ImageList imageList;
         private System.Windows.Forms.Label lab_tmltype;
         private System.Windows.Forms.Label label_terminaltype;
