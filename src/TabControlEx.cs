@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace PCSet
+{
+    /// <summary>
+    /// The main window's tab control.
+    /// </summary>
+    public class TabControlEx : TabControl
+    {
+    }
+}
