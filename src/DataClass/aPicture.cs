@@ -180,24 +180,24 @@ namespace PCSet.DataClass
             // Colour temperature is 1-based: byte 1 selects slot 0; a 0 byte gives index -1.
             iColorTempFlag[aData[7] - 1] += 1;
 
-            // Byte 9 is a gain/offset mask: 0 marks flags 6-11 unsupported, 1 marks offsets
-            // (9-11), 2 marks gains (6-8), 3 marks none.
+            // Byte 9 is a gain/offset mask: 0 marks flags 8-13 unsupported, 1 marks offsets
+            // (11-13), 2 marks gains (8-10), 3 marks none.
             switch (aData[9])
             {
                 case 0x00:
-                    for (int i = 6; i < 12; i++)
+                    for (int i = 8; i < 14; i++)
                     {
                         this.bNotFunFlag[i] = true;
                     }
                     break;
                 case 0x01:
-                    for (int i = 9; i < 12; i++)
+                    for (int i = 11; i < 14; i++)
                     {
                         this.bNotFunFlag[i] = true;
                     }
                     break;
                 case 0x02:
-                    for (int i = 6; i < 9; i++)
+                    for (int i = 8; i < 11; i++)
                     {
                         this.bNotFunFlag[i] = true;
                     }
