@@ -115,12 +115,13 @@ namespace PCSet.DataClass
                 iAspectMarker[aData[3]] += 1;
             }
 
-            // The array is not cleared here, so repeated calls keep adding to earlier slots
-            // instead of leaving one 1.
             if (aData[5] == 0xff)
                 bNotFunFlag[3] = true;
             else
+            {
+                Array.Clear(this.iSafetyMarker, 0, this.iSafetyMarker.Length);
                 iSafetyMarker[aData[5]] += 1;
+            }
 
             if (aData[7] == 0xff)
                 bNotFunFlag[4] = true;
@@ -137,9 +138,8 @@ namespace PCSet.DataClass
                 iThickness[aData[8] - 1] += 1;
             }
 
-            // In C# + binds tighter than <<, so this reads aData[6] << (8 + aData[7]), not a
-            // 16-bit value.
-            if (aData[6] << 8 + aData[7] > 0x780)
+            // Bytes 6 and 7 read as one big-endian 16-bit value.
+            if ((aData[6] << 8) + aData[7] > 0x780)
                 bNotFunFlag[6] = true;
             else
             {

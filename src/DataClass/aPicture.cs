@@ -173,7 +173,7 @@ namespace PCSet.DataClass
             Array.Clear(this.iRgbRange, 0, this.iRgbRange.Length);
             // iRgbRange has two slots, so a folded value of 2 or more throws.
             iRgbRange[aData[5]] = 1;
-            iHdmiEdid = byteToBinaryInts(aData[6], 2);
+            iHdmiEdid = byteToBinaryInts(aData[6], 3);
             Array.Clear(iHdmiEdid, 0, iHdmiEdid.Length);
             iHdmiEdid[aData[6]] = 1;
             iColorTempFlag = byteToBinaryInts(aData[8], 5);
@@ -220,7 +220,7 @@ namespace PCSet.DataClass
             }
 
 
-            iHdrFlag = byteToBinaryInts(0x00, 5);
+            iHdrFlag = byteToBinaryInts(0x00, 6);
             iHdrFlag[aData[19]]++;
 
             return true;

@@ -84,8 +84,7 @@ namespace PCSet.DataClass
                 bNotFunFlag[2] = true;
             else
             {
-                // iColorBar has three slots, so index 3 from the comment list throws.
-                iColorBar = byteToBinaryInts(aData[4], 3);
+                iColorBar = byteToBinaryInts(aData[4], 4);
                 iColorBar[aData[3]]++;
             }
             if (aData[9] == 0xff)
@@ -96,8 +95,7 @@ namespace PCSet.DataClass
                 bNotFunFlag[6] = true;
             else
             {
-                // Three slots, so a 60s selection (index 3) throws.
-                iOSDTimer = byteToBinaryInts(aData[11], 3);
+                iOSDTimer = byteToBinaryInts(aData[11], 4);
                 iOSDTimer[aData[10]]++;
             }
             return true;

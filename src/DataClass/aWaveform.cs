@@ -155,15 +155,16 @@ namespace PCSet.DataClass
                 bNotFunFlag[1] = true;
             else
             {
-                iWaveformTrans = byteToBinaryInts(aData[4], 3);
+                iWaveformTrans = byteToBinaryInts(aData[4], 4);
                 iWaveformTrans[aData[3]]++;
             }
             if (aData[5] == 0xff)
                 bNotFunFlag[2] = true;
             else
             {
-                // Five slots only, so histogram indices 5 to 8 from the comment list throw.
-                iHistogram = byteToBinaryInts(aData[6], 5);
+                // Nine slots take the two-byte decoder; the block has one byte for it, so the
+                // high byte is zero.
+                iHistogram = byteToBinaryInts(aData[6], 0x00, 9);
                 iHistogram[aData[5]]++;
             }
             if (aData[7] == 0xff)
@@ -179,8 +180,7 @@ namespace PCSet.DataClass
                 bNotFunFlag[4] = true;
             else
             {
-                iPeakingColor = byteToBinaryInts(aData[9], 4);
-                // Four slots only, so peaking colours 4 to 7 throw.
+                iPeakingColor = byteToBinaryInts(aData[9], 8);
                 iPeakingColor[aData[8]]++;
             }
             if (aData[10] == 0xff)
@@ -214,8 +214,7 @@ namespace PCSet.DataClass
                 bNotFunFlag[9] = true;
             else
             {
-                // Three slots, so index 3 throws.
-                iTimerCode = byteToBinaryInts(aData[15], 3);
+                iTimerCode = byteToBinaryInts(aData[15], 4);
                 iTimerCode[aData[14]]++;
             }
             if (aData[16] == 0xff)

@@ -32,8 +32,12 @@ namespace PCSet.Tests
             block[0] = 0xff;
             block[5] = 99;
             block[9] = 0x01;
+            block[6] = 2;   // HDMI 2.0
+            block[19] = 5;  // HDR user mode
             pic = new aPicture();
             pic.Process(block);
+            Assert.Equal(1, pic.IHdmiEdid[2]);
+            Assert.Equal(1, pic.IHdrFlag[5]);
             Assert.True(pic.BNotFunFlag[0]);
             Assert.False(pic.IRgbable);
             Assert.Equal(1, pic.IRgbRange[1]);
@@ -57,10 +61,18 @@ namespace PCSet.Tests
 
             byte[] block = Block(0x10);
             block[3] = 0xff;
+            block[6] = 1;   // bytes 6 and 7 give 0x0105, within 0x780
             mar = new aMarker();
             mar.Process(block);
             Assert.True(mar.BNotFunFlag[2]);
             Assert.False(mar.BNotFunFlag[1]);
+            Assert.False(mar.BNotFunFlag[6]);
+            Assert.Equal(1920, mar.IUserAspectMark[1]);
+
+            // A second reply on the same instance leaves one safety marker selected.
+            block[5] = 2;
+            mar.Process(block);
+            Assert.Equal(new sbyte[] { 0, 0, 1, 0, 0, 0, 0 }, mar.ISafetyMarker);
         }
 
         [Fact]
@@ -140,10 +152,16 @@ namespace PCSet.Tests
 
             byte[] block = Block(0x13);
             block[13] = 0xff;
+            // The last option of each list: 25%, user aspect, blue2, TC.
+            block[3] = 3;
+            block[5] = 8;
+            block[8] = 7;
+            block[14] = 3;
             wave = new aWaveform();
             wave.Process(block);
             Assert.True(wave.BNotFunFlag[(int)cWaveform.ExposureLevel]);
             Assert.False(wave.BNotFunFlag[(int)cWaveform.Exposure]);
+            Assert.Equal(new sbyte[] { 1, 1, 1, 1 }, new[] { wave.IWaveformTrans[3], wave.IHistogram[8], wave.IPeakingColor[7], wave.ITimerCode[3] });
         }
 
         [Fact]
@@ -158,10 +176,14 @@ namespace PCSet.Tests
 
             byte[] block = Block(0x14);
             block[9] = 0xff;
+            block[3] = 3;   // white colour bar
+            block[10] = 3;  // OSD timer 60 s
             sys = new aSysterm();
             sys.Process(block);
             Assert.True(sys.BNotFunFlag[(int)cSysterm.BackLight]);
             Assert.False(sys.BNotFunFlag[(int)cSysterm.OSDTimer]);
+            Assert.Equal(1, sys.IColorBar[3]);
+            Assert.Equal(1, sys.IOSDTimer[3]);
         }
     }
 }
