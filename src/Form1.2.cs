@@ -1206,17 +1206,23 @@ namespace PCSet
 			}
 			else
 			{
-				if (rbtn_thn2.Enabled)
+				if (rbtn_thn1.Enabled)
 				{
+					rbtn_thn1.Enabled = false;
 					rbtn_thn2.Enabled = false;
+					rbtn_thn3.Enabled = false;
 					rbtn_thn4.Enabled = false;
+					rbtn_thn5.Enabled = false;
 					rbtn_thn6.Enabled = false;
+					rbtn_thn7.Enabled = false;
 				}
 			}
 			if (!cMar.BNotFunFlag[6])
 			{
-				// The user aspect track bars are only filled in here; supported or not, nothing
-				// re-enables groupBox_amu.
+				if (!groupBox_amu.Enabled)
+				{
+					groupBox_amu.Enabled = true;
+				}
 				trb_uh1.Value = cMar.IUserAspectMark[0];
 				trb_uh2.Value = cMar.IUserAspectMark[1];
 				trb_uv1.Value = cMar.IUserAspectMark[2];

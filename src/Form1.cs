@@ -443,9 +443,9 @@ namespace PCSet
 
             // Byte 6 of a packet is its type. Type 0x02 is treated as a heartbeat and 0x00 as a
             // confirmation, from any device. Any other type is handled only when the sender's
-            // endpoint text contains the currently selected address. Replies from other devices
-            // are dropped silently.
-            if ((e.TcpClient.Client.RemoteEndPoint.ToString().Contains(mIpAddress.ToString())) && (recByteBuffer[6] != 0x00) && (recByteBuffer[6] != 0x02))
+            // address is the currently selected one. Replies from other devices are dropped
+            // silently.
+            if ((ipaddress == mIpAddress.ToString()) && (recByteBuffer[6] != 0x00) && (recByteBuffer[6] != 0x02))
             {
                 //异步处理读取到的数据，以防止主线程阻塞
                 Thread thd2 = new Thread(() => { ProcessRecPack(recByteBuffer); });

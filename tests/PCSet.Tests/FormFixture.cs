@@ -11,8 +11,8 @@ namespace PCSet.Tests
 {
     /// <summary>
     /// Starts the program as Program.Main does, on an STA thread with its own message loop, and
-    /// connects two monitors: A from 127.0.0.2 and B from 127.0.0.3. The form listens on port
-    /// 1400, so every test that uses it shares this one.
+    /// connects two monitors: A from 127.0.0.2 and B from 127.0.0.23, whose address text starts
+    /// with A's. The form listens on port 1400, so every test that uses it shares this one.
     /// </summary>
     public sealed class FormFixture : IDisposable
     {
@@ -30,7 +30,7 @@ namespace PCSet.Tests
             Form = Application.OpenForms.OfType<Form1>().First();
             A = new FakeMonitor("127.0.0.2", Blocks(1920, 1080, 7, 40));
             WaitUntil(() => Text("lab_signal") == "1920*1080 p 60HZ");
-            B = new FakeMonitor("127.0.0.3", Blocks(1280, 720, 5, 60));
+            B = new FakeMonitor("127.0.0.23", Blocks(1280, 720, 5, 60));
             WaitUntil(() => Ui(() => Get<ListView>("lvw_ip").Items.Count) == 2);
         }
 

@@ -22,7 +22,7 @@ namespace PCSet.Tests
         [Fact]
         public void ConnectedMonitorIsListedAndTheFirstIsSelected()
         {
-            Assert.Equal(new[] { "127.0.0.2", "127.0.0.3" }, fx.Ui(() => fx.Get<ListView>("lvw_ip").Items.Cast<ListViewItem>().Select(i => i.Name).ToArray()));
+            Assert.Equal(new[] { "127.0.0.2", "127.0.0.23" }, fx.Ui(() => fx.Get<ListView>("lvw_ip").Items.Cast<ListViewItem>().Select(i => i.Name).ToArray()));
             Assert.Equal("127.0.0.2", fx.Get<System.Text.StringBuilder>("mIpAddress").ToString());
             Assert.True(fx.Ui(() => fx.Get<ListView>("lvw_ip").Items["127.0.0.2"].Selected));
         }
@@ -42,7 +42,15 @@ namespace PCSet.Tests
         {
             fx.Show("tabPage1");
             fx.A.Next(0x03, 0x0F);
-            fx.Ui(() => fx.Get<ListView>("lvw_ip").Items["127.0.0.3"].Selected = true);
+            FormFixture.WaitUntil(() => fx.Ui(() => fx.Get<TrackBar>("trb_brightness").Value) == fx.A.Blocks[0x0F][0]);
+            // A reply from B, whose address starts with A's, is not taken as A's.
+            byte[] other = (byte[])fx.A.Blocks[0x0F].Clone();
+            other[0]++;
+            fx.B.Send(FakeMonitor.Frame(0x03, 0x0F, other));
+            Thread.Sleep(1000);
+            Assert.Equal(fx.A.Blocks[0x0F][0], fx.Ui(() => fx.Get<TrackBar>("trb_brightness").Value));
+
+            fx.Ui(() => fx.Get<ListView>("lvw_ip").Items[fx.B.Address].Selected = true);
             fx.B.Next(0x03, 0x02);
             fx.B.Next(0x03, 0x0E);
             fx.B.Next(0x03, 0x0F);
@@ -84,6 +92,31 @@ namespace PCSet.Tests
         public void MarkerChangeIsSetAndReadBack()
         {
             SetAndReadBack("tabPage2", "Marker_MouseUp", "rbtn_am5", "rbtn_am1", 0x10, 3, 4);
+        }
+
+        [Fact]
+        public void MarkerFunctionsAreDisabledAndEnabledAgainWithTheirSupport()
+        {
+            byte[] block = fx.A.Blocks[0x10];
+            byte[] saved = (byte[])block.Clone();
+            string[] thickness = Enumerable.Range(1, 7).Select(i => "rbtn_thn" + i).ToArray();
+            try
+            {
+                block[8] = 0xff;    // thickness
+                block[6] = 0x08;    // user aspect marker: bytes 6 and 7 over 0x780
+                fx.Show("tabPage2");
+                fx.A.Next(0x03, 0x10);
+                FormFixture.WaitUntil(() => fx.Ui(() => !fx.Get<GroupBox>("groupBox_amu").Enabled && thickness.All(r => !fx.Get<RadioButton>(r).Enabled)));
+
+                saved.CopyTo(block, 0);
+                fx.Show("tabPage2");
+                fx.A.Next(0x03, 0x10);
+                FormFixture.WaitUntil(() => fx.Ui(() => fx.Get<GroupBox>("groupBox_amu").Enabled && thickness.All(r => fx.Get<RadioButton>(r).Enabled)));
+            }
+            finally
+            {
+                saved.CopyTo(block, 0);
+            }
         }
 
         [Fact]
@@ -143,7 +176,7 @@ namespace PCSet.Tests
         [Fact]
         public void IdentifyGoesToTheCheckedMonitors()
         {
-            fx.Ui(() => fx.Get<ListView>("lvw_ip").Items["127.0.0.3"].Checked = true);
+            fx.Ui(() => fx.Get<ListView>("lvw_ip").Items[fx.B.Address].Checked = true);
             fx.Ui(() => fx.Get<Button>("btn_identify").PerformClick());
             fx.B.Next(0x01, 0x01);
             Assert.False(fx.A.Gets(0x01, 0x01, 1000));
@@ -159,7 +192,7 @@ namespace PCSet.Tests
             fx.Press(DialogResult.OK);
             Assert.True(fx.Ui(() => fx.Get<Button>("btn_paste").Enabled));
 
-            fx.Ui(() => fx.Get<ListView>("lvw_ip").Items["127.0.0.3"].Checked = true);
+            fx.Ui(() => fx.Get<ListView>("lvw_ip").Items[fx.B.Address].Checked = true);
             fx.Ui(() => fx.Get<Button>("btn_paste").PerformClick());
             for (byte fn = 0x0E; fn <= 0x14; fn++)
             {
