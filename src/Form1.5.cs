@@ -1222,10 +1222,7 @@ namespace PCSet
             tran.Add(aFn);
             tran.Add(seq);
             tran.Add(fn);
-            // This checksum takes the sum modulo 255 before masking, unlike the payload overloads,
-            // which only mask. A sum of 0x0100 (256) gives 0x01 here, where masking alone would
-            // give 0x00.
-            byte lrc5 = (byte)(((terminal[0] + terminal[1] + aFn + seq + fn) % 255) & 0xff);
+            byte lrc5 = (byte)((terminal[0] + terminal[1] + aFn + seq + fn) & 0xff);
             tran.Add(lrc5);
             tran.Add(0xdd);
             return tran.ToArray();
@@ -1233,7 +1230,7 @@ namespace PCSet
 
         /// <summary>
         /// This is the payload-free frame with an extra 0x66 after 0xDD. It uses the same
-        /// modulo-255 checksum as the overload above.
+        /// checksum as the overload above.
         /// </summary>
         private byte[] ProcessTranPackWithTail(byte[] terminal, byte aFn, byte seq, byte fn)
         {
@@ -1246,7 +1243,7 @@ namespace PCSet
             tran.Add(aFn);
             tran.Add(seq);
             tran.Add(fn);
-            byte lrc5 = (byte)(((terminal[0] + terminal[1] + aFn + seq + fn) % 255) & 0xff);
+            byte lrc5 = (byte)((terminal[0] + terminal[1] + aFn + seq + fn) & 0xff);
             tran.Add(lrc5);
             tran.Add(0xdd);
             tran.Add(0x66);

@@ -46,7 +46,8 @@ namespace PCSet.Tests
         [Fact]
         public void FramesTheFormBuildsPassTheCheck()
         {
-            byte[] terminal = { 0x01, 0x00 };
+            // Large terminal bytes, so the sums of the payload-free frames pass 255 too.
+            byte[] terminal = { 0xFF, 0x01 };
             byte[] payload = Enumerable.Range(200, 20).Select(i => (byte)i).ToArray();
             byte[][] frames =
             {
