@@ -120,30 +120,30 @@ namespace PCSet
 					btn_paste.Enabled = false;
 					PCSet.myForm.frmMessageBox fm = new PCSet.myForm.frmMessageBox(this.Location, PCSet.myForm.MessageBoxStyle.error, "Paste Fail!");
 					fm.ShowDialog();
+					fm.Dispose();
 				}
 			}
 		}
 		
+		// One tool tip serves the four controls below, so hovering adds none.
+		private readonly ToolTip mToolTip = new ToolTip();
+
 		private void btn_copy_MouseEnter(object sender, EventArgs e)
 		{
-			ToolTip mToolTip = new ToolTip();
 			mToolTip.SetToolTip(btn_copy, "Copy from a blue marked machine");
 		}
 		
 		private void btn_identify_MouseEnter(object sender, EventArgs e)
 		{
-			ToolTip mToolTip = new ToolTip();
 			mToolTip.SetToolTip(btn_identify, "Identify the machines that checkBox is selected");
 		}
 		
 		private void btn_paste_MouseEnter(object sender, EventArgs e)
 		{
-			ToolTip mToolTip = new ToolTip();
 			mToolTip.SetToolTip(btn_paste, "Paste settings to the machines that checkBox is selected");
 		}
 		private void chb_all_MouseEnter(object sender, EventArgs e)
 		{
-			ToolTip mToolTip = new ToolTip();
 			mToolTip.SetToolTip(chb_all, "Select the IP address of machines that want to identify or paste settings");
 		}
 		#endregion
@@ -412,12 +412,14 @@ namespace PCSet
 			{
 				PCSet.myForm.frmMessageBox fm = new PCSet.myForm.frmMessageBox(this.Location, PCSet.myForm.MessageBoxStyle.info, "Copy Success!");
 				fm.ShowDialog();
+				fm.Dispose();
 				btn_paste.Enabled = true;
 			}
 			else
 			{
 				PCSet.myForm.frmMessageBox fm = new PCSet.myForm.frmMessageBox(this.Location, PCSet.myForm.MessageBoxStyle.error, "Copy Fail!");
 				fm.ShowDialog();
+				fm.Dispose();
 			}
 		}
 		

@@ -572,6 +572,18 @@ namespace PCSet
                         iAnapCount++;
                     }
                 }
+                else
+                {
+                    if (rbtn_anap1.Enabled)
+                    {
+                        rbtn_anap1.Enabled = false;
+                        rbtn_anap2.Enabled = false;
+                        rbtn_anap3.Enabled = false;
+                        rbtn_anap4.Enabled = false;
+                        rbtn_anap5.Enabled = false;
+                        rbtn_anap6.Enabled = false;
+                    }
+                }
 
                 //Image Flip
                 if (!theData.BNotFunFlag[(int)cFunction.ImageFlip])

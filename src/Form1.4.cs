@@ -43,14 +43,14 @@ namespace PCSet
                     try
                     {
                         byTemp.Clear();
-                        // The break makes this take just the first packet. The RemoveAt(0) pairs
-                        // with it, so the queue shrinks by exactly one per pass.
+                        // The break makes this take just the first packet. The Remove pairs with
+                        // it, so the queue loses that packet alone, even if it was refilled since.
                         foreach (byte[] item in byWillSend)
                         {
                             byTemp.AddRange(item);
                             lock (locker_SendByteBuffer)
                             {
-                                SendByteBuffer.RemoveAt(0);
+                                SendByteBuffer.Remove(item);
                             }
                             break;
                         }
@@ -437,6 +437,7 @@ namespace PCSet
             // When the timer closes the modal form, ShowDialog returns Cancel. An unanswered
             // prompt therefore empties the queue.
             DialogResult result = messbox.ShowDialog();
+            messbox.Dispose();
             if (result == System.Windows.Forms.DialogResult.Retry)
             {
                 // The counters are reset before requeueing so the retried send starts its tally
@@ -486,12 +487,14 @@ namespace PCSet
         {
             frmMessageBox infobox = new frmMessageBox(this.Location, MessageBoxStyle.info, msg);
             infobox.ShowDialog();
+            infobox.Dispose();
         }
 
         private void MessageBoxShow_NoDevice(string msg)
         {
             frmMessageBox infobox = new frmMessageBox(this.Location, MessageBoxStyle.error, msg);
             infobox.ShowDialog();
+            infobox.Dispose();
         }
 
         private void InitSendDataWait()
@@ -838,7 +841,9 @@ namespace PCSet
             }
             frmMessageBox promptbox = new frmMessageBox(this.Location, MessageBoxStyle.confirm, "To reset?");
 
-            if (promptbox.ShowDialog() == System.Windows.Forms.DialogResult.Yes)
+            DialogResult answer = promptbox.ShowDialog();
+            promptbox.Dispose();
+            if (answer == System.Windows.Forms.DialogResult.Yes)
             {
 
 

@@ -427,13 +427,13 @@ namespace PCSet
             // The counter is incremented on the socket thread and its value is captured as text
             // here. The label shows the count at the moment of this event, even if the Post runs
             // later.
-            _syncContext.Post(UpdateDisTime, (++dis_count).ToString());
+            _syncContext.Post(UpdateDisTime, Interlocked.Increment(ref dis_count).ToString());
         }
 
         void server_DatagramReceived(object sender, TcpDatagramReceivedEventArgs<byte[]> e)
         {
             // Every datagram counts, including ones rejected below for being too short.
-            _syncContext.Post(UpdateRecTime, (++rec_count).ToString());
+            _syncContext.Post(UpdateRecTime, Interlocked.Increment(ref rec_count).ToString());
             string ipaddress = ((System.Net.IPEndPoint)e.TcpClient.Client.RemoteEndPoint).Address.ToString();
             byte[] recByteBuffer = e.Datagram;
 
