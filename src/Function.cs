@@ -59,28 +59,22 @@ namespace PCSet
         //4字节转整数
         public int bytes4ToInt(byte[] src, int offset)
         {
-            int value;
-
             // Low byte first. Example: {0x78,0x56,0x34,0x12} gives 0x12345678. A last byte of 0x80
             // or more gives a negative value.
-            value = (int)(((src[offset]    & 0xFF)
+            return (src[offset]    & 0xFF)
                         | ((src[offset+1] & 0xFF) << 8)
                         | ((src[offset+2] & 0xFF) << 16)
-                        | ((src[offset+3] & 0xFF) << 24)));
-            return value;
+                        | ((src[offset+3] & 0xFF) << 24);
         }
         //高位在前
         //4字节转整数
         public int bytes4ToInt2(byte[] src, int offset)
         {
-            int value;
-
             // High byte first. Example: {0x12,0x34,0x56,0x78} gives 0x12345678.
-            value = (int)(((src[offset] & 0xFF) << 24)
+            return ((src[offset] & 0xFF) << 24)
                         | ((src[offset+1] & 0xFF) << 16)
                         | ((src[offset+2] & 0xFF) << 8)
-                        | (src[offset+3] & 0xFF));
-            return value;
+                        | (src[offset+3] & 0xFF);
         }
         #endregion
         //整形2字节数组 低位在前
@@ -100,19 +94,15 @@ namespace PCSet
         /// <returns></returns>
         public int bytes2ToInt(byte[] src, int offset)
         {
-            int value;
             // The result is always between 0 and 65535, never negative.
-            value = (int)((src[offset] & 0xFF)
-                    | ((src[offset+1] & 0xFF)<<8));
-            return value;
+            return (src[offset] & 0xFF)
+                    | ((src[offset+1] & 0xFF)<<8);
         }
         //2字节转整数 高位在前
         public int bytes2ToInt2(byte[] src, int offset)
         {
-            int value;
-            value = (int)(((src[offset] &0xFF)<<8)
-                    | (src[offset+1] & 0xFF));
-            return value;
+            return ((src[offset] &0xFF)<<8)
+                    | (src[offset+1] & 0xFF);
         }
 
         /// <summary>
@@ -158,7 +148,7 @@ namespace PCSet
         }
         public int bytes1ToInt(byte[] src, int offset)
         {
-            return ((int)(src[offset] & 0xFF));
+            return src[offset] & 0xFF;
         }
 
         public sbyte[] byteToBinaryInts(byte aData, int length)
@@ -196,8 +186,7 @@ namespace PCSet
         /// <returns></returns>
         public StringBuilder bytesToChr(byte[] aBytes)
         {
-            StringBuilder aSB = new StringBuilder(Encoding.ASCII.GetString(aBytes));
-            return aSB;
+            return new StringBuilder(Encoding.ASCII.GetString(aBytes));
         }
     }
     struct ProtocolPack
@@ -207,10 +196,9 @@ namespace PCSet
         public byte aFN;
         public byte[] aData;//数据
 
-        public bool getValues(byte[] RecPack)
+        public bool getValues(byte[] aCmdPack)
         {
             Function mFun = new Function();
-            byte[] aCmdPack = RecPack;
             int aPackLen = aCmdPack.Length;
 
             //如果长度小于11，数据头不是0x55 0xFa,数据为不是0xDD，则不是正常通讯数据
@@ -268,8 +256,7 @@ namespace PCSet
         {
             // The first two bytes are skipped and the rest read as ASCII. Bytes above 0x7F become
             // '?'. Input shorter than two bytes gives an empty string.
-            StringBuilder aSB = mfun.bytesToChr(aData.Skip(2).Take(aData.Length - 2).ToArray());
-            return aSB;
+            return mfun.bytesToChr(aData.Skip(2).Take(aData.Length - 2).ToArray());
         }
     }
 }
