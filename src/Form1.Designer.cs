@@ -28,8 +28,8 @@ namespace PCSet {
             this.lab_signal = new System.Windows.Forms.Label();
             this.lab_class = new System.Windows.Forms.Label();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.tabControlEx1 = new TabControlEx();
-            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.tabControl = new TabControlEx();
+            this.tabPage_picture = new System.Windows.Forms.TabPage();
             this.groupBox_hdr = new System.Windows.Forms.GroupBox();
             this.rbtn_hdr1 = new System.Windows.Forms.RadioButton();
             this.rbtn_hdr2 = new System.Windows.Forms.RadioButton();
@@ -82,7 +82,7 @@ namespace PCSet {
             this.lab_saturation = new System.Windows.Forms.Label();
             this.lab_contrast = new System.Windows.Forms.Label();
             this.lab_brightness = new System.Windows.Forms.Label();
-            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.tabPage_marker = new System.Windows.Forms.TabPage();
             this.groupBox_amu = new System.Windows.Forms.GroupBox();
             this.trb_uh2 = new System.Windows.Forms.TrackBar();
             this.lab_uh1 = new System.Windows.Forms.Label();
@@ -140,7 +140,7 @@ namespace PCSet {
             this.groupBox_cm = new System.Windows.Forms.GroupBox();
             this.rbtn_cmon = new System.Windows.Forms.RadioButton();
             this.rbtn_cmoff = new System.Windows.Forms.RadioButton();
-            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.tabPage_function = new System.Windows.Forms.TabPage();
             this.groupBox_imgf = new System.Windows.Forms.GroupBox();
             this.rbtn_imgf4 = new System.Windows.Forms.RadioButton();
             this.rbtn_imgf3 = new System.Windows.Forms.RadioButton();
@@ -187,7 +187,7 @@ namespace PCSet {
             this.rbtn_scan3 = new System.Windows.Forms.RadioButton();
             this.rbtn_scan2 = new System.Windows.Forms.RadioButton();
             this.rbtn_scan1 = new System.Windows.Forms.RadioButton();
-            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.tabPage_waveform = new System.Windows.Forms.TabPage();
             this.groupBox_fmd = new System.Windows.Forms.GroupBox();
             this.rbtn_fmd4 = new System.Windows.Forms.RadioButton();
             this.rbtn_fmd3 = new System.Windows.Forms.RadioButton();
@@ -241,7 +241,7 @@ namespace PCSet {
             this.groupBox_hg = new System.Windows.Forms.GroupBox();
             this.rbtn_hg1 = new System.Windows.Forms.RadioButton();
             this.rbtn_hg2 = new System.Windows.Forms.RadioButton();
-            this.tabPage5 = new System.Windows.Forms.TabPage();
+            this.tabPage_audio = new System.Windows.Forms.TabPage();
             this.groupBox_mute = new System.Windows.Forms.GroupBox();
             this.rbtn_mute2 = new System.Windows.Forms.RadioButton();
             this.rbtn_mute1 = new System.Windows.Forms.RadioButton();
@@ -260,7 +260,7 @@ namespace PCSet {
             this.rbtn_lm1 = new System.Windows.Forms.RadioButton();
             this.trb_volume = new System.Windows.Forms.TrackBar();
             this.lab_volume = new System.Windows.Forms.Label();
-            this.tabPage6 = new System.Windows.Forms.TabPage();
+            this.tabPage_system = new System.Windows.Forms.TabPage();
             this.groupBox_osd = new System.Windows.Forms.GroupBox();
             this.rbtn_osd3 = new System.Windows.Forms.RadioButton();
             this.rbtn_osd2 = new System.Windows.Forms.RadioButton();
@@ -290,8 +290,8 @@ namespace PCSet {
             this.lab_heart_count = new System.Windows.Forms.Label();
             this.lab_dis_count = new System.Windows.Forms.Label();
             this.panel1.SuspendLayout();
-            this.tabControlEx1.SuspendLayout();
-            this.tabPage1.SuspendLayout();
+            this.tabControl.SuspendLayout();
+            this.tabPage_picture.SuspendLayout();
             this.groupBox_hdr.SuspendLayout();
             this.groupBox_he.SuspendLayout();
             this.groupBox_rr.SuspendLayout();
@@ -319,7 +319,7 @@ namespace PCSet {
             ((System.ComponentModel.ISupportInitialize) (this.trb_saturation)).BeginInit();
             ((System.ComponentModel.ISupportInitialize) (this.trb_contrast)).BeginInit();
             ((System.ComponentModel.ISupportInitialize) (this.trb_brightness)).BeginInit();
-            this.tabPage2.SuspendLayout();
+            this.tabPage_marker.SuspendLayout();
             this.groupBox_amu.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize) (this.trb_uh2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize) (this.nud_uv2)).BeginInit();
@@ -335,7 +335,7 @@ namespace PCSet {
             this.groupBox_am.SuspendLayout();
             this.groupBox_mc.SuspendLayout();
             this.groupBox_cm.SuspendLayout();
-            this.tabPage3.SuspendLayout();
+            this.tabPage_function.SuspendLayout();
             this.groupBox_imgf.SuspendLayout();
             this.groupBox_anap.SuspendLayout();
             this.groupBox_zoom.SuspendLayout();
@@ -345,7 +345,7 @@ namespace PCSet {
             this.groupBox_fz.SuspendLayout();
             this.groupBox_hvd.SuspendLayout();
             this.groupBox_scan.SuspendLayout();
-            this.tabPage4.SuspendLayout();
+            this.tabPage_waveform.SuspendLayout();
             this.groupBox_fmd.SuspendLayout();
             this.groupBox_tran.SuspendLayout();
             this.groupBox_explev.SuspendLayout();
@@ -363,13 +363,13 @@ namespace PCSet {
             this.groupBox_pc.SuspendLayout();
             this.groupBox_pk.SuspendLayout();
             this.groupBox_hg.SuspendLayout();
-            this.tabPage5.SuspendLayout();
+            this.tabPage_audio.SuspendLayout();
             this.groupBox_mute.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize) (this.nud_volume)).BeginInit();
             this.groupBox_AudioCh.SuspendLayout();
             this.groupBox_lm.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize) (this.trb_volume)).BeginInit();
-            this.tabPage6.SuspendLayout();
+            this.tabPage_system.SuspendLayout();
             this.groupBox_osd.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize) (this.nud_backlight)).BeginInit();
             this.groupBox_reset.SuspendLayout();
@@ -419,52 +419,52 @@ namespace PCSet {
             // panel1
             // 
             this.panel1.BackColor = System.Drawing.Color.White;
-            this.panel1.Controls.Add(this.tabControlEx1);
+            this.panel1.Controls.Add(this.tabControl);
             resources.ApplyResources(this.panel1,"panel1");
             this.panel1.Name = "panel1";
             // 
-            // tabControlEx1
+            // tabControl
             // 
-            this.tabControlEx1.Controls.Add(this.tabPage1);
-            this.tabControlEx1.Controls.Add(this.tabPage2);
-            this.tabControlEx1.Controls.Add(this.tabPage3);
-            this.tabControlEx1.Controls.Add(this.tabPage4);
-            this.tabControlEx1.Controls.Add(this.tabPage5);
-            this.tabControlEx1.Controls.Add(this.tabPage6);
-            resources.ApplyResources(this.tabControlEx1,"tabControlEx1");
-            this.tabControlEx1.ImageList = this.imageList;
-            this.tabControlEx1.Name = "tabControlEx1";
-            this.tabControlEx1.SelectedIndex = 0;
-            this.tabControlEx1.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
-            this.tabControlEx1.SelectedIndexChanged += new System.EventHandler(this.tabControl_Selected);
+            this.tabControl.Controls.Add(this.tabPage_picture);
+            this.tabControl.Controls.Add(this.tabPage_marker);
+            this.tabControl.Controls.Add(this.tabPage_function);
+            this.tabControl.Controls.Add(this.tabPage_waveform);
+            this.tabControl.Controls.Add(this.tabPage_audio);
+            this.tabControl.Controls.Add(this.tabPage_system);
+            resources.ApplyResources(this.tabControl,"tabControl");
+            this.tabControl.ImageList = this.imageList;
+            this.tabControl.Name = "tabControl";
+            this.tabControl.SelectedIndex = 0;
+            this.tabControl.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
+            this.tabControl.SelectedIndexChanged += new System.EventHandler(this.tabControl_Selected);
             // 
-            // tabPage1
+            // tabPage_picture
             // 
-            resources.ApplyResources(this.tabPage1,"tabPage1");
-            this.tabPage1.BackColor = System.Drawing.Color.Transparent;
-            this.tabPage1.Controls.Add(this.groupBox_hdr);
-            this.tabPage1.Controls.Add(this.groupBox_he);
-            this.tabPage1.Controls.Add(this.groupBox_rr);
-            this.tabPage1.Controls.Add(this.groupBox_RGB);
-            this.tabPage1.Controls.Add(this.groupBox_ct);
-            this.tabPage1.Controls.Add(this.nud_sharpness);
-            this.tabPage1.Controls.Add(this.nud_tint);
-            this.tabPage1.Controls.Add(this.nud_saturation);
-            this.tabPage1.Controls.Add(this.nud_contrast);
-            this.tabPage1.Controls.Add(this.nud_brightness);
-            this.tabPage1.Controls.Add(this.trb_sharpness);
-            this.tabPage1.Controls.Add(this.trb_tint);
-            this.tabPage1.Controls.Add(this.trb_saturation);
-            this.tabPage1.Controls.Add(this.trb_contrast);
-            this.tabPage1.Controls.Add(this.trb_brightness);
-            this.tabPage1.Controls.Add(this.lab_sharpness);
-            this.tabPage1.Controls.Add(this.lab_tint);
-            this.tabPage1.Controls.Add(this.lab_saturation);
-            this.tabPage1.Controls.Add(this.lab_contrast);
-            this.tabPage1.Controls.Add(this.lab_brightness);
-            this.tabPage1.Name = "tabPage1";
-            this.tabPage1.Tag = 566;
-            this.tabPage1.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.tabPage_picture,"tabPage_picture");
+            this.tabPage_picture.BackColor = System.Drawing.Color.Transparent;
+            this.tabPage_picture.Controls.Add(this.groupBox_hdr);
+            this.tabPage_picture.Controls.Add(this.groupBox_he);
+            this.tabPage_picture.Controls.Add(this.groupBox_rr);
+            this.tabPage_picture.Controls.Add(this.groupBox_RGB);
+            this.tabPage_picture.Controls.Add(this.groupBox_ct);
+            this.tabPage_picture.Controls.Add(this.nud_sharpness);
+            this.tabPage_picture.Controls.Add(this.nud_tint);
+            this.tabPage_picture.Controls.Add(this.nud_saturation);
+            this.tabPage_picture.Controls.Add(this.nud_contrast);
+            this.tabPage_picture.Controls.Add(this.nud_brightness);
+            this.tabPage_picture.Controls.Add(this.trb_sharpness);
+            this.tabPage_picture.Controls.Add(this.trb_tint);
+            this.tabPage_picture.Controls.Add(this.trb_saturation);
+            this.tabPage_picture.Controls.Add(this.trb_contrast);
+            this.tabPage_picture.Controls.Add(this.trb_brightness);
+            this.tabPage_picture.Controls.Add(this.lab_sharpness);
+            this.tabPage_picture.Controls.Add(this.lab_tint);
+            this.tabPage_picture.Controls.Add(this.lab_saturation);
+            this.tabPage_picture.Controls.Add(this.lab_contrast);
+            this.tabPage_picture.Controls.Add(this.lab_brightness);
+            this.tabPage_picture.Name = "tabPage_picture";
+            this.tabPage_picture.Tag = 566;
+            this.tabPage_picture.UseVisualStyleBackColor = true;
             // 
             // groupBox_hdr
             // 
@@ -1017,19 +1017,19 @@ namespace PCSet {
             resources.ApplyResources(this.lab_brightness,"lab_brightness");
             this.lab_brightness.Name = "lab_brightness";
             // 
-            // tabPage2
+            // tabPage_marker
             // 
-            this.tabPage2.Controls.Add(this.groupBox_amu);
-            this.tabPage2.Controls.Add(this.groupBox_thn);
-            this.tabPage2.Controls.Add(this.groupBox_mm);
-            this.tabPage2.Controls.Add(this.groupBox_sm);
-            this.tabPage2.Controls.Add(this.groupBox_am);
-            this.tabPage2.Controls.Add(this.groupBox_mc);
-            this.tabPage2.Controls.Add(this.groupBox_cm);
-            resources.ApplyResources(this.tabPage2,"tabPage2");
-            this.tabPage2.Name = "tabPage2";
-            this.tabPage2.Tag = 559;
-            this.tabPage2.UseVisualStyleBackColor = true;
+            this.tabPage_marker.Controls.Add(this.groupBox_amu);
+            this.tabPage_marker.Controls.Add(this.groupBox_thn);
+            this.tabPage_marker.Controls.Add(this.groupBox_mm);
+            this.tabPage_marker.Controls.Add(this.groupBox_sm);
+            this.tabPage_marker.Controls.Add(this.groupBox_am);
+            this.tabPage_marker.Controls.Add(this.groupBox_mc);
+            this.tabPage_marker.Controls.Add(this.groupBox_cm);
+            resources.ApplyResources(this.tabPage_marker,"tabPage_marker");
+            this.tabPage_marker.Name = "tabPage_marker";
+            this.tabPage_marker.Tag = 559;
+            this.tabPage_marker.UseVisualStyleBackColor = true;
             // 
             // groupBox_amu
             // 
@@ -1604,21 +1604,21 @@ namespace PCSet {
             this.rbtn_cmoff.UseVisualStyleBackColor = true;
             this.rbtn_cmoff.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Marker_MouseUp);
             // 
-            // tabPage3
+            // tabPage_function
             // 
-            resources.ApplyResources(this.tabPage3,"tabPage3");
-            this.tabPage3.Controls.Add(this.groupBox_imgf);
-            this.tabPage3.Controls.Add(this.groupBox_anap);
-            this.tabPage3.Controls.Add(this.groupBox_zoom);
-            this.tabPage3.Controls.Add(this.groupBox_cf);
-            this.tabPage3.Controls.Add(this.groupBox_ar);
-            this.tabPage3.Controls.Add(this.groupBox_us);
-            this.tabPage3.Controls.Add(this.groupBox_fz);
-            this.tabPage3.Controls.Add(this.groupBox_hvd);
-            this.tabPage3.Controls.Add(this.groupBox_scan);
-            this.tabPage3.Name = "tabPage3";
-            this.tabPage3.Tag = 472;
-            this.tabPage3.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.tabPage_function,"tabPage_function");
+            this.tabPage_function.Controls.Add(this.groupBox_imgf);
+            this.tabPage_function.Controls.Add(this.groupBox_anap);
+            this.tabPage_function.Controls.Add(this.groupBox_zoom);
+            this.tabPage_function.Controls.Add(this.groupBox_cf);
+            this.tabPage_function.Controls.Add(this.groupBox_ar);
+            this.tabPage_function.Controls.Add(this.groupBox_us);
+            this.tabPage_function.Controls.Add(this.groupBox_fz);
+            this.tabPage_function.Controls.Add(this.groupBox_hvd);
+            this.tabPage_function.Controls.Add(this.groupBox_scan);
+            this.tabPage_function.Name = "tabPage_function";
+            this.tabPage_function.Tag = 472;
+            this.tabPage_function.UseVisualStyleBackColor = true;
             // 
             // groupBox_imgf
             // 
@@ -2018,25 +2018,25 @@ namespace PCSet {
             this.rbtn_scan1.CheckedChanged += new System.EventHandler(this.FunctionUser_switchChange);
             this.rbtn_scan1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Func_MouseUp);
             // 
-            // tabPage4
+            // tabPage_waveform
             // 
-            this.tabPage4.Controls.Add(this.groupBox_fmd);
-            this.tabPage4.Controls.Add(this.groupBox_tran);
-            this.tabPage4.Controls.Add(this.groupBox_explev);
-            this.tabPage4.Controls.Add(this.groupBox_vct);
-            this.tabPage4.Controls.Add(this.groupBox_pel);
-            this.tabPage4.Controls.Add(this.groupBox_fct);
-            this.tabPage4.Controls.Add(this.groupBox_wf);
-            this.tabPage4.Controls.Add(this.groupBox_timecode);
-            this.tabPage4.Controls.Add(this.groupBox_exp);
-            this.tabPage4.Controls.Add(this.groupBox_fc);
-            this.tabPage4.Controls.Add(this.groupBox_pc);
-            this.tabPage4.Controls.Add(this.groupBox_pk);
-            this.tabPage4.Controls.Add(this.groupBox_hg);
-            resources.ApplyResources(this.tabPage4,"tabPage4");
-            this.tabPage4.Name = "tabPage4";
-            this.tabPage4.Tag = 590;
-            this.tabPage4.UseVisualStyleBackColor = true;
+            this.tabPage_waveform.Controls.Add(this.groupBox_fmd);
+            this.tabPage_waveform.Controls.Add(this.groupBox_tran);
+            this.tabPage_waveform.Controls.Add(this.groupBox_explev);
+            this.tabPage_waveform.Controls.Add(this.groupBox_vct);
+            this.tabPage_waveform.Controls.Add(this.groupBox_pel);
+            this.tabPage_waveform.Controls.Add(this.groupBox_fct);
+            this.tabPage_waveform.Controls.Add(this.groupBox_wf);
+            this.tabPage_waveform.Controls.Add(this.groupBox_timecode);
+            this.tabPage_waveform.Controls.Add(this.groupBox_exp);
+            this.tabPage_waveform.Controls.Add(this.groupBox_fc);
+            this.tabPage_waveform.Controls.Add(this.groupBox_pc);
+            this.tabPage_waveform.Controls.Add(this.groupBox_pk);
+            this.tabPage_waveform.Controls.Add(this.groupBox_hg);
+            resources.ApplyResources(this.tabPage_waveform,"tabPage_waveform");
+            this.tabPage_waveform.Name = "tabPage_waveform";
+            this.tabPage_waveform.Tag = 590;
+            this.tabPage_waveform.UseVisualStyleBackColor = true;
             // 
             // groupBox_fmd
             // 
@@ -2510,18 +2510,18 @@ namespace PCSet {
             this.rbtn_hg2.UseVisualStyleBackColor = true;
             this.rbtn_hg2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Waveform_MouseUp);
             // 
-            // tabPage5
+            // tabPage_audio
             // 
-            this.tabPage5.Controls.Add(this.groupBox_mute);
-            this.tabPage5.Controls.Add(this.nud_volume);
-            this.tabPage5.Controls.Add(this.groupBox_AudioCh);
-            this.tabPage5.Controls.Add(this.groupBox_lm);
-            this.tabPage5.Controls.Add(this.trb_volume);
-            this.tabPage5.Controls.Add(this.lab_volume);
-            resources.ApplyResources(this.tabPage5,"tabPage5");
-            this.tabPage5.Name = "tabPage5";
-            this.tabPage5.Tag = 463;
-            this.tabPage5.UseVisualStyleBackColor = true;
+            this.tabPage_audio.Controls.Add(this.groupBox_mute);
+            this.tabPage_audio.Controls.Add(this.nud_volume);
+            this.tabPage_audio.Controls.Add(this.groupBox_AudioCh);
+            this.tabPage_audio.Controls.Add(this.groupBox_lm);
+            this.tabPage_audio.Controls.Add(this.trb_volume);
+            this.tabPage_audio.Controls.Add(this.lab_volume);
+            resources.ApplyResources(this.tabPage_audio,"tabPage_audio");
+            this.tabPage_audio.Name = "tabPage_audio";
+            this.tabPage_audio.Tag = 463;
+            this.tabPage_audio.UseVisualStyleBackColor = true;
             // 
             // groupBox_mute
             // 
@@ -2680,20 +2680,20 @@ namespace PCSet {
             resources.ApplyResources(this.lab_volume,"lab_volume");
             this.lab_volume.Name = "lab_volume";
             // 
-            // tabPage6
+            // tabPage_system
             // 
-            this.tabPage6.BackColor = System.Drawing.Color.Transparent;
-            this.tabPage6.Controls.Add(this.groupBox_osd);
-            this.tabPage6.Controls.Add(this.nud_backlight);
-            this.tabPage6.Controls.Add(this.groupBox_reset);
-            this.tabPage6.Controls.Add(this.trb_backlight);
-            this.tabPage6.Controls.Add(this.lab_backlight);
-            this.tabPage6.Controls.Add(this.groupBox_cb);
-            this.tabPage6.Controls.Add(this.groupBox_lang);
-            resources.ApplyResources(this.tabPage6,"tabPage6");
-            this.tabPage6.Name = "tabPage6";
-            this.tabPage6.Tag = 364;
-            this.tabPage6.UseVisualStyleBackColor = true;
+            this.tabPage_system.BackColor = System.Drawing.Color.Transparent;
+            this.tabPage_system.Controls.Add(this.groupBox_osd);
+            this.tabPage_system.Controls.Add(this.nud_backlight);
+            this.tabPage_system.Controls.Add(this.groupBox_reset);
+            this.tabPage_system.Controls.Add(this.trb_backlight);
+            this.tabPage_system.Controls.Add(this.lab_backlight);
+            this.tabPage_system.Controls.Add(this.groupBox_cb);
+            this.tabPage_system.Controls.Add(this.groupBox_lang);
+            resources.ApplyResources(this.tabPage_system,"tabPage_system");
+            this.tabPage_system.Name = "tabPage_system";
+            this.tabPage_system.Tag = 364;
+            this.tabPage_system.UseVisualStyleBackColor = true;
             // 
             // groupBox_osd
             // 
@@ -2946,9 +2946,9 @@ namespace PCSet {
             this.Name = "Form1";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             this.panel1.ResumeLayout(false);
-            this.tabControlEx1.ResumeLayout(false);
-            this.tabPage1.ResumeLayout(false);
-            this.tabPage1.PerformLayout();
+            this.tabControl.ResumeLayout(false);
+            this.tabPage_picture.ResumeLayout(false);
+            this.tabPage_picture.PerformLayout();
             this.groupBox_hdr.ResumeLayout(false);
             this.groupBox_hdr.PerformLayout();
             this.groupBox_he.ResumeLayout(false);
@@ -2981,7 +2981,7 @@ namespace PCSet {
             ((System.ComponentModel.ISupportInitialize) (this.trb_saturation)).EndInit();
             ((System.ComponentModel.ISupportInitialize) (this.trb_contrast)).EndInit();
             ((System.ComponentModel.ISupportInitialize) (this.trb_brightness)).EndInit();
-            this.tabPage2.ResumeLayout(false);
+            this.tabPage_marker.ResumeLayout(false);
             this.groupBox_amu.ResumeLayout(false);
             this.groupBox_amu.PerformLayout();
             ((System.ComponentModel.ISupportInitialize) (this.trb_uh2)).EndInit();
@@ -3004,7 +3004,7 @@ namespace PCSet {
             this.groupBox_mc.PerformLayout();
             this.groupBox_cm.ResumeLayout(false);
             this.groupBox_cm.PerformLayout();
-            this.tabPage3.ResumeLayout(false);
+            this.tabPage_function.ResumeLayout(false);
             this.groupBox_imgf.ResumeLayout(false);
             this.groupBox_imgf.PerformLayout();
             this.groupBox_anap.ResumeLayout(false);
@@ -3023,7 +3023,7 @@ namespace PCSet {
             this.groupBox_hvd.PerformLayout();
             this.groupBox_scan.ResumeLayout(false);
             this.groupBox_scan.PerformLayout();
-            this.tabPage4.ResumeLayout(false);
+            this.tabPage_waveform.ResumeLayout(false);
             this.groupBox_fmd.ResumeLayout(false);
             this.groupBox_fmd.PerformLayout();
             this.groupBox_tran.ResumeLayout(false);
@@ -3054,8 +3054,8 @@ namespace PCSet {
             this.groupBox_pk.PerformLayout();
             this.groupBox_hg.ResumeLayout(false);
             this.groupBox_hg.PerformLayout();
-            this.tabPage5.ResumeLayout(false);
-            this.tabPage5.PerformLayout();
+            this.tabPage_audio.ResumeLayout(false);
+            this.tabPage_audio.PerformLayout();
             this.groupBox_mute.ResumeLayout(false);
             this.groupBox_mute.PerformLayout();
             ((System.ComponentModel.ISupportInitialize) (this.nud_volume)).EndInit();
@@ -3064,8 +3064,8 @@ namespace PCSet {
             this.groupBox_lm.ResumeLayout(false);
             this.groupBox_lm.PerformLayout();
             ((System.ComponentModel.ISupportInitialize) (this.trb_volume)).EndInit();
-            this.tabPage6.ResumeLayout(false);
-            this.tabPage6.PerformLayout();
+            this.tabPage_system.ResumeLayout(false);
+            this.tabPage_system.PerformLayout();
             this.groupBox_osd.ResumeLayout(false);
             this.groupBox_osd.PerformLayout();
             ((System.ComponentModel.ISupportInitialize) (this.nud_backlight)).EndInit();

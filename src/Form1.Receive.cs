@@ -552,8 +552,8 @@ namespace PCSet
 			}
 			mEvent[1].Set();
 			// The block still counts as valid by setting mEvent[1] even when its tab is hidden,
-			// but the controls are refreshed only while tabPage1 is shown.
-			if (tabControlEx1.SelectedTab != this.tabPage1)
+			// but the controls are refreshed only while tabPage_picture is shown.
+			if (tabControl.SelectedTab != this.tabPage_picture)
 				return;
 			aPicture cPic = new aPicture();
 			cPic.Process(aData);
@@ -891,8 +891,8 @@ namespace PCSet
 			}
 			mEvent[1].Set();
 			// As with the picture block, the marker block is validated but only shown while
-			// tabPage2 is selected.
-			if (tabControlEx1.SelectedTab != this.tabPage2)
+			// tabPage_marker is selected.
+			if (tabControl.SelectedTab != this.tabPage_marker)
 				return;
 			aMarker cMar = new aMarker();
 			cMar.Process(aData);

@@ -25,7 +25,7 @@ namespace PCSet
                 mEvent[(int)cEventID.ResponeAck].Set();
             }
             //當系統視窗切到功能時才執行代置動作
-            if (tabControlEx1.SelectedTab == tabPage5)
+            if (tabControl.SelectedTab == tabPage_audio)
             {
                 // A fresh aAudio is built for every reply, so no decoded state carries over from
                 // an earlier reply.
@@ -215,7 +215,7 @@ namespace PCSet
 
             // Controls on the function page are only refreshed while that tab is selected. Replies
             // that arrive on another tab are acknowledged but otherwise dropped.
-            if (tabControlEx1.SelectedTab == tabPage3)
+            if (tabControl.SelectedTab == tabPage_function)
             {               
                 aFunc theData = new aFunc();
                 theData.Process(aData);
@@ -631,7 +631,7 @@ namespace PCSet
                     }
                 }
                 #endregion
-            }//end if (tabControlEx1.SelectedTab == tabPage3)
+            }//end if (tabControl.SelectedTab == tabPage_function)
         }
         #endregion
 
@@ -653,7 +653,7 @@ namespace PCSet
             }
 
             //當系統視窗切到功能時才執行代置動作
-            if (tabControlEx1.SelectedTab == tabPage4)
+            if (tabControl.SelectedTab == tabPage_waveform)
             {              
                 // A new aWaveform is decoded for each reply.
                 aWaveform theData = new aWaveform();
@@ -1151,7 +1151,7 @@ namespace PCSet
             }
 
             //當系統視窗切到功能時才執行代置動作
-            if (tabControlEx1.SelectedTab == tabPage6)
+            if (tabControl.SelectedTab == tabPage_system)
             {
                 // A new aSysterm is decoded from each reply.
                 aSysterm theData = new aSysterm();

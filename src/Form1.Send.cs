@@ -545,27 +545,27 @@ namespace PCSet
         private void tabControl_Selected(object sender, EventArgs e)
         {
             atab_Fn = 0x0F;
-            if (tabControlEx1.SelectedTab == tabPage1)
+            if (tabControl.SelectedTab == tabPage_picture)
             {
                 atab_Fn = 0x0F;
             }
-            else if (tabControlEx1.SelectedTab == tabPage2)
+            else if (tabControl.SelectedTab == tabPage_marker)
             {
                 atab_Fn = 0x10;
             }
-            else if (tabControlEx1.SelectedTab == tabPage5)
+            else if (tabControl.SelectedTab == tabPage_audio)
             {
                 atab_Fn = 0x11;
             }
-            else if (tabControlEx1.SelectedTab == tabPage3)
+            else if (tabControl.SelectedTab == tabPage_function)
             {
                 atab_Fn = 0x12;
             }
-            else if (tabControlEx1.SelectedTab == tabPage4)
+            else if (tabControl.SelectedTab == tabPage_waveform)
             {
                 atab_Fn = 0x13;
             }
-            else if (tabControlEx1.SelectedTab == tabPage6)
+            else if (tabControl.SelectedTab == tabPage_system)
             {
                 atab_Fn = 0x14;
             }

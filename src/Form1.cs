@@ -95,8 +95,8 @@ namespace PCSet
         private System.Windows.Forms.Label lab_signal;
         private System.Windows.Forms.Label lab_class;
         private System.Windows.Forms.Panel panel1;
-        private TabControlEx tabControlEx1;
-        private System.Windows.Forms.TabPage tabPage1;
+        private TabControlEx tabControl;
+        private System.Windows.Forms.TabPage tabPage_picture;
         private System.Windows.Forms.GroupBox groupBox_ct;
         private System.Windows.Forms.RadioButton rbtn_ct5;
         private System.Windows.Forms.RadioButton rbtn_ct4;
@@ -136,7 +136,7 @@ namespace PCSet
         private System.Windows.Forms.Label lab_saturation;
         private System.Windows.Forms.Label lab_contrast;
         private System.Windows.Forms.Label lab_brightness;
-        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.TabPage tabPage_marker;
         private System.Windows.Forms.GroupBox groupBox_thn;
         private System.Windows.Forms.RadioButton rbtn_thn6;
         private System.Windows.Forms.RadioButton rbtn_thn4;
@@ -174,7 +174,7 @@ namespace PCSet
         private System.Windows.Forms.GroupBox groupBox_cm;
         private System.Windows.Forms.RadioButton rbtn_cmon;
         private System.Windows.Forms.RadioButton rbtn_cmoff;
-        private System.Windows.Forms.TabPage tabPage5;
+        private System.Windows.Forms.TabPage tabPage_audio;
         private System.Windows.Forms.NumericUpDown nud_volume;
         private System.Windows.Forms.GroupBox groupBox_AudioCh;
         private System.Windows.Forms.RadioButton rbtn_ach8;
@@ -190,7 +190,7 @@ namespace PCSet
         private System.Windows.Forms.RadioButton rbtn_lm1;
         private System.Windows.Forms.TrackBar trb_volume;
         private System.Windows.Forms.Label lab_volume;
-        private System.Windows.Forms.TabPage tabPage3;
+        private System.Windows.Forms.TabPage tabPage_function;
         private System.Windows.Forms.GroupBox groupBox_cf;
         private System.Windows.Forms.RadioButton rbtn_cf4;
         private System.Windows.Forms.RadioButton rbtn_cf3;
@@ -214,7 +214,7 @@ namespace PCSet
         private System.Windows.Forms.RadioButton rbtn_scan3;
         private System.Windows.Forms.RadioButton rbtn_scan2;
         private System.Windows.Forms.RadioButton rbtn_scan1;
-        private System.Windows.Forms.TabPage tabPage4;
+        private System.Windows.Forms.TabPage tabPage_waveform;
         private System.Windows.Forms.NumericUpDown nud_exposurelevel;
         private System.Windows.Forms.NumericUpDown nud_peakinglevel;
         private System.Windows.Forms.GroupBox groupBox_wf;
@@ -245,7 +245,7 @@ namespace PCSet
         private System.Windows.Forms.RadioButton rbtn_pk1;
         private System.Windows.Forms.GroupBox groupBox_hg;
         private System.Windows.Forms.RadioButton rbtn_hg2;
-        private System.Windows.Forms.TabPage tabPage6;
+        private System.Windows.Forms.TabPage tabPage_system;
         private System.Windows.Forms.NumericUpDown nud_backlight;
         private System.Windows.Forms.GroupBox groupBox_reset;
         private System.Windows.Forms.TrackBar trb_backlight;

@@ -116,13 +116,13 @@ namespace PCSet.Tests
 
         public void SelectTab(string page)
         {
-            Ui(() => Get<TabControl>("tabControlEx1").SelectedTab = Get<TabPage>(page));
+            Ui(() => Get<TabControl>("tabControl").SelectedTab = Get<TabPage>(page));
         }
 
         /// <summary>Shows the page after another one, so that its inquiry goes out even if it was shown.</summary>
         public void Show(string page)
         {
-            SelectTab(page == "tabPage1" ? "tabPage2" : "tabPage1");
+            SelectTab(page == "tabPage_picture" ? "tabPage_marker" : "tabPage_picture");
             SelectTab(page);
         }
 

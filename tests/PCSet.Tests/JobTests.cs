@@ -40,7 +40,7 @@ namespace PCSet.Tests
         [Fact]
         public void SelectedMonitorIsInquiredAndFillsTheWindow()
         {
-            fx.Show("tabPage1");
+            fx.Show("tabPage_picture");
             fx.A.Next(0x03, 0x0F);
             FormFixture.WaitUntil(() => fx.Ui(() => fx.Get<TrackBar>("trb_brightness").Value) == fx.A.Blocks[0x0F][0]);
             // A reply from B, whose address starts with A's, is not taken as A's.
@@ -85,13 +85,13 @@ namespace PCSet.Tests
         [Fact]
         public void PictureChangeIsSetAndReadBack()
         {
-            SetAndReadBack("tabPage1", "Picture_MouseUp", "rbtn_ct4", "rbtn_ct1", 0x0F, 7, 4);
+            SetAndReadBack("tabPage_picture", "Picture_MouseUp", "rbtn_ct4", "rbtn_ct1", 0x0F, 7, 4);
         }
 
         [Fact]
         public void MarkerChangeIsSetAndReadBack()
         {
-            SetAndReadBack("tabPage2", "Marker_MouseUp", "rbtn_am5", "rbtn_am1", 0x10, 3, 4);
+            SetAndReadBack("tabPage_marker", "Marker_MouseUp", "rbtn_am5", "rbtn_am1", 0x10, 3, 4);
         }
 
         [Fact]
@@ -104,12 +104,12 @@ namespace PCSet.Tests
             {
                 block[8] = 0xff;    // thickness
                 block[6] = 0x08;    // user aspect marker: bytes 6 and 7 over 0x780
-                fx.Show("tabPage2");
+                fx.Show("tabPage_marker");
                 fx.A.Next(0x03, 0x10);
                 FormFixture.WaitUntil(() => fx.Ui(() => !fx.Get<GroupBox>("groupBox_amu").Enabled && thickness.All(r => !fx.Get<RadioButton>(r).Enabled)));
 
                 saved.CopyTo(block, 0);
-                fx.Show("tabPage2");
+                fx.Show("tabPage_marker");
                 fx.A.Next(0x03, 0x10);
                 FormFixture.WaitUntil(() => fx.Ui(() => fx.Get<GroupBox>("groupBox_amu").Enabled && thickness.All(r => fx.Get<RadioButton>(r).Enabled)));
             }
@@ -122,25 +122,25 @@ namespace PCSet.Tests
         [Fact]
         public void FunctionChangeIsSetAndReadBack()
         {
-            SetAndReadBack("tabPage3", "Func_MouseUp", "rbtn_zoom9", "rbtn_zoom1", 0x12, 10, 8);
+            SetAndReadBack("tabPage_function", "Func_MouseUp", "rbtn_zoom9", "rbtn_zoom1", 0x12, 10, 8);
         }
 
         [Fact]
         public void WaveformChangeIsSetAndReadBack()
         {
-            SetAndReadBack("tabPage4", "Waveform_MouseUp", "rbtn_pc3", "rbtn_pc1", 0x13, 8, 2);
+            SetAndReadBack("tabPage_waveform", "Waveform_MouseUp", "rbtn_pc3", "rbtn_pc1", 0x13, 8, 2);
         }
 
         [Fact]
         public void AudioChangeIsSetAndReadBack()
         {
-            SetAndReadBack("tabPage5", "Audio_MouseUp", "rbtn_ach3", "rbtn_ach1", 0x11, 2, 2);
+            SetAndReadBack("tabPage_audio", "Audio_MouseUp", "rbtn_ach3", "rbtn_ach1", 0x11, 2, 2);
         }
 
         [Fact]
         public void SystemChangeIsSetAndReadBack()
         {
-            SetAndReadBack("tabPage6", "System_MouseUp", "rbtn_osd3", "rbtn_osd1", 0x14, 10, 2);
+            SetAndReadBack("tabPage_system", "System_MouseUp", "rbtn_osd3", "rbtn_osd1", 0x14, 10, 2);
         }
 
         [Fact]
@@ -159,7 +159,7 @@ namespace PCSet.Tests
         [Fact]
         public void ResetIsSentAfterYesOnly()
         {
-            fx.SelectTab("tabPage6");
+            fx.SelectTab("tabPage_system");
             fx.Post(() => fx.Get<Button>("btn_reset").PerformClick());
             Assert.Equal("To reset?", fx.Box());
             fx.Press(DialogResult.No);
@@ -207,10 +207,10 @@ namespace PCSet.Tests
         [Fact]
         public void SilentMonitorGetsTheTimeoutPromptAndRetry()
         {
-            fx.Show("tabPage1");
+            fx.Show("tabPage_picture");
             fx.A.Next(0x03, 0x0F);
             fx.A.Silent = true;
-            fx.SelectTab("tabPage2");
+            fx.SelectTab("tabPage_marker");
             fx.A.Next(0x03, 0x10);
             fx.A.Next(0x03, 0x10);
             Assert.Equal("Inquire timeout!", fx.Box());
@@ -222,11 +222,11 @@ namespace PCSet.Tests
         [Fact]
         public void UnansweredTimeoutPromptClosesAsCancelAndEmptiesTheQueue()
         {
-            fx.Show("tabPage1");
+            fx.Show("tabPage_picture");
             fx.A.Next(0x03, 0x0F);
             fx.A.Silent = true;
-            fx.SelectTab("tabPage5");
-            fx.SelectTab("tabPage6");
+            fx.SelectTab("tabPage_audio");
+            fx.SelectTab("tabPage_system");
             fx.A.Next(0x03, 0x11);
             Assert.Equal("Inquire timeout!", fx.Box());
             fx.A.Silent = false;
