@@ -109,9 +109,9 @@ namespace PCSet
                     // each matching button is checked in turn, so the last one checked is the one
                     // left set. If none is 1, the previous selection stays. Positions past 7 are
                     // counted but match no case and are ignored.
-                    foreach (sbyte Fm in theData.IAudioCh)
+                    foreach (sbyte audioCh in theData.IAudioCh)
                     {
-                        if (Fm == 1)
+                        if (audioCh == 1)
                         {
                             switch (iAchCount)
                             {
@@ -1169,9 +1169,9 @@ namespace PCSet
                     }
                     int iLangCount = 0;
                     // ILanguage slot 0 checks rbtn_lang1 and slot 1 checks rbtn_lang2.
-                    foreach(sbyte LAnG in theData.ILanguage)
+                    foreach(sbyte lang in theData.ILanguage)
                     {
-                        if (LAnG == 1)
+                        if (lang == 1)
                         {
                             switch (iLangCount)
                             {
@@ -1244,10 +1244,10 @@ namespace PCSet
                         trb_backlight.Enabled = true;
                         nud_backlight.Enabled = true;
                     }
-                    // TrackBar.Value takes an int, hence the cast. The NumericUpDown takes the
+                    // TrackBar.Value takes an int, which the byte widens to. The NumericUpDown takes the
                     // value directly. IBackLight has to fit both controls' ranges, or the setter
                     // throws.
-                    trb_backlight.Value = (int)theData.IBackLight;
+                    trb_backlight.Value = theData.IBackLight;
                     nud_backlight.Value = theData.IBackLight;
                 }
                 else
@@ -1309,8 +1309,7 @@ namespace PCSet
         {
             // This handler only decodes the reply. It signals neither Ack nor NAK and updates no
             // control.
-            aPIP theData = new aPIP();
-            theData.Process(aData);
+            new aPIP().Process(aData);
         }
     }
 }
