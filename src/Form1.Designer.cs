@@ -548,7 +548,7 @@ namespace PCSet {
             resources.ApplyResources(this.groupBox_rr,"groupBox_rr");
             this.groupBox_rr.Name = "groupBox_rr";
             this.groupBox_rr.TabStop = false;
-            this.groupBox_rr.Enter += new System.EventHandler(this.groupBox1_Enter);
+            this.groupBox_rr.Enter += new System.EventHandler(this.groupBox_rr_Enter);
             // 
             // rbtn_rr1
             // 
@@ -600,7 +600,7 @@ namespace PCSet {
             this.trb_gg.Value = 255;
             this.trb_gg.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_gg.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Picture_trb_KeyUp);
-            this.trb_gg.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_gg.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_gg.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Picture_MouseUp);
             // 
             // lab_rg
@@ -751,7 +751,7 @@ namespace PCSet {
             this.trb_rg.Value = 255;
             this.trb_rg.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_rg.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Picture_trb_KeyUp);
-            this.trb_rg.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_rg.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_rg.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Picture_MouseUp);
             // 
             // trb_bg
@@ -764,7 +764,7 @@ namespace PCSet {
             this.trb_bg.Value = 255;
             this.trb_bg.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_bg.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Picture_trb_KeyUp);
-            this.trb_bg.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_bg.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_bg.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Picture_MouseUp);
             // 
             // trb_ro
@@ -777,7 +777,7 @@ namespace PCSet {
             this.trb_ro.Value = 255;
             this.trb_ro.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_ro.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Picture_trb_KeyUp);
-            this.trb_ro.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_ro.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_ro.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Picture_MouseUp);
             // 
             // trb_go
@@ -790,7 +790,7 @@ namespace PCSet {
             this.trb_go.Value = 255;
             this.trb_go.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_go.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Picture_trb_KeyUp);
-            this.trb_go.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_go.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_go.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Picture_MouseUp);
             // 
             // trb_bo
@@ -803,7 +803,7 @@ namespace PCSet {
             this.trb_bo.Value = 255;
             this.trb_bo.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_bo.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Picture_trb_KeyUp);
-            this.trb_bo.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_bo.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_bo.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Picture_MouseUp);
             // 
             // groupBox_ct
@@ -937,7 +937,7 @@ namespace PCSet {
             this.trb_sharpness.Value = 50;
             this.trb_sharpness.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_sharpness.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Picture_trb_KeyUp);
-            this.trb_sharpness.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_sharpness.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_sharpness.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Picture_MouseUp);
             // 
             // trb_tint
@@ -950,7 +950,7 @@ namespace PCSet {
             this.trb_tint.Value = 50;
             this.trb_tint.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_tint.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Picture_trb_KeyUp);
-            this.trb_tint.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_tint.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_tint.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Picture_MouseUp);
             // 
             // trb_saturation
@@ -963,7 +963,7 @@ namespace PCSet {
             this.trb_saturation.Value = 50;
             this.trb_saturation.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_saturation.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Picture_trb_KeyUp);
-            this.trb_saturation.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_saturation.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_saturation.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Picture_MouseUp);
             // 
             // trb_contrast
@@ -976,7 +976,7 @@ namespace PCSet {
             this.trb_contrast.Value = 50;
             this.trb_contrast.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_contrast.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Picture_trb_KeyUp);
-            this.trb_contrast.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_contrast.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_contrast.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Picture_MouseUp);
             // 
             // trb_brightness
@@ -989,7 +989,7 @@ namespace PCSet {
             this.trb_brightness.Value = 50;
             this.trb_brightness.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_brightness.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Picture_trb_KeyUp);
-            this.trb_brightness.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_brightness.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_brightness.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Picture_MouseUp);
             // 
             // lab_sharpness
@@ -1060,7 +1060,7 @@ namespace PCSet {
             this.trb_uh2.Value = 255;
             this.trb_uh2.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_uh2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Marker_trb_KeyUp);
-            this.trb_uh2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_uh2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_uh2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Marker_MouseUp);
             // 
             // lab_uh1
@@ -1186,7 +1186,7 @@ namespace PCSet {
             this.trb_uh1.Value = 255;
             this.trb_uh1.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_uh1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Marker_trb_KeyUp);
-            this.trb_uh1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_uh1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_uh1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Marker_MouseUp);
             // 
             // trb_uv1
@@ -1200,7 +1200,7 @@ namespace PCSet {
             this.trb_uv1.Value = 255;
             this.trb_uv1.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_uv1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Marker_trb_KeyUp);
-            this.trb_uv1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_uv1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_uv1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Marker_MouseUp);
             // 
             // trb_uv2
@@ -1214,7 +1214,7 @@ namespace PCSet {
             this.trb_uv2.Value = 255;
             this.trb_uv2.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_uv2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Marker_trb_KeyUp);
-            this.trb_uv2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_uv2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_uv2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Marker_MouseUp);
             // 
             // groupBox_thn
@@ -2217,7 +2217,7 @@ namespace PCSet {
             this.trb_peakinglevel.Value = 100;
             this.trb_peakinglevel.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_peakinglevel.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Waveform_trb_KeyUp);
-            this.trb_peakinglevel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_peakinglevel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_peakinglevel.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Waveform_MouseUp);
             // 
             // nud_peakinglevel
@@ -2672,7 +2672,7 @@ namespace PCSet {
             this.trb_volume.Value = 100;
             this.trb_volume.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_volume.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Audio_trb_KeyUp);
-            this.trb_volume.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_volume.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_volume.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Audio_MouseUp);
             // 
             // lab_volume
@@ -2759,7 +2759,7 @@ namespace PCSet {
             this.trb_backlight.TickStyle = System.Windows.Forms.TickStyle.None;
             this.trb_backlight.ValueChanged += new System.EventHandler(this.ValueChanged);
             this.trb_backlight.KeyUp += new System.Windows.Forms.KeyEventHandler(this.System_trb_KeyUp);
-            this.trb_backlight.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseDown);
+            this.trb_backlight.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TrackBar_MouseDown);
             this.trb_backlight.MouseUp += new System.Windows.Forms.MouseEventHandler(this.System_MouseUp);
             // 
             // lab_backlight

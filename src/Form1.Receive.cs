@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using PCSet.DataClass;
+using PCSet.DataClass.Client;
 
 namespace PCSet
 {
@@ -164,7 +165,7 @@ namespace PCSet
 				// Label updates are posted through _syncContext because this runs off the UI
 				// thread.
 				case 0x02: // heartbeat pack
-					_syncContext.Post(new System.Threading.SendOrPostCallback(UpdateHeartTime), (++heart_count).ToString());
+					_syncContext.Post(new System.Threading.SendOrPostCallback(UpdateHeartCount), (++heart_count).ToString());
 					_syncContext.Post(new System.Threading.SendOrPostCallback(UpdateEventCount), ipaddress);
 					List<byte> payload = new List<byte>();
 					try
@@ -297,15 +298,15 @@ namespace PCSet
 					// S000F0
 					if (pro.aFN == 0)
 					{
-						int temp_SendCount=0;
+						int successCount=0;
 						lock(locker_SuccessCount)
 						{
 							SuccessCount ++;
-							temp_SendCount = SuccessCount;
+							successCount = SuccessCount;
 						}
-						if(temp_SendCount == SendCount)
+						if(successCount == SendCount)
 						{
-							mEvent[1].Set();
+							mEvent[(int)cEventID.ResponeAck].Set();
 							return;
 						}
 					}
@@ -313,7 +314,7 @@ namespace PCSet
 					{
 						if(RecvCount == SendCount)
 						{
-							mEvent[0].Set();
+							mEvent[(int)cEventID.ResponeNAK].Set();
 						}
 					}
 					break;
@@ -340,14 +341,14 @@ namespace PCSet
 					// An empty terminal-type block counts as an error reply.
 					if (data.Length == 0)
 					{
-						mEvent[0].Set();
+						mEvent[(int)cEventID.ResponeNAK].Set();
 						break;
 					}
-					mEvent[1].Set();
+					mEvent[(int)cEventID.ResponeAck].Set();
 					lab_tmltype.Text = TerminalType(data).ToString();
 					break;
 				case 1:   // device class
-					mEvent[1].Set();
+					mEvent[(int)cEventID.ResponeAck].Set();
 					lab_class.Text = ProductType(data).ToString();
 					break;
 				case 2:   // current video info
@@ -356,17 +357,17 @@ namespace PCSet
 					// video, and 1 when the remaining fields are valid.
 					if (signalInfo[0] == -1)
 					{
-						mEvent[0].Set();
+						mEvent[(int)cEventID.ResponeNAK].Set();
 						lab_signal.Text = "Signal Error";
 					}
 					else if (signalInfo[0] == 0)
 					{
-						mEvent[1].Set();
+						mEvent[(int)cEventID.ResponeAck].Set();
 						lab_signal.Text = "No Signal";
 					}
 					else
 					{
-						mEvent[1].Set();
+						mEvent[(int)cEventID.ResponeAck].Set();
 						// Example: width 1920, height 1080, scan bit set, rate index r gives
 						// "1920*1080 p " followed by SignalHZ[r]. The rate index comes from 5
 						// bits, so SignalHZ is indexed with values from 0 to 31.
@@ -493,15 +494,15 @@ namespace PCSet
 		{
 			if (aData.Length != 4)
 			{
-				mEvent[0].Set();
+				mEvent[(int)cEventID.ResponeNAK].Set();
 				return;
 			}
-			mEvent[1].Set();
-			aSource cPic = new aSource();
-			cPic.Process(aData);
+			mEvent[(int)cEventID.ResponeAck].Set();
+			aSource cSrc = new aSource();
+			cSrc.Process(aData);
 			// BNotFunFlag[n] being true means the device does not support item n, and its controls
 			// are disabled.
-			if (!cPic.BNotFunFlag[0])
+			if (!cSrc.BNotFunFlag[0])
 			{
 				if (!rbtn_source1.Enabled)
 				{
@@ -511,7 +512,7 @@ namespace PCSet
 				int count = 0;
 				// Only flag positions 0 and 2 have radio buttons; a set flag at any other position
 				// changes nothing.
-				foreach (sbyte SourceFlag_Each in cPic.ISource)
+				foreach (sbyte SourceFlag_Each in cSrc.ISource)
 				{
 					if (SourceFlag_Each == 1)
 					{
@@ -530,7 +531,7 @@ namespace PCSet
 					count ++;
 				}
 				// When DeSource[0] is 1, source 1 stays visible but cannot be chosen.
-				if (cPic.DeSource[0] == 1)
+				if (cSrc.DeSource[0] == 1)
 					rbtn_source1.Enabled = false;
 			}
 			else
@@ -547,10 +548,10 @@ namespace PCSet
 		{
 			if (aData.Length != 20)
 			{
-				mEvent[0].Set();
+				mEvent[(int)cEventID.ResponeNAK].Set();
 				return;
 			}
-			mEvent[1].Set();
+			mEvent[(int)cEventID.ResponeAck].Set();
 			// The block still counts as valid by setting mEvent[1] even when its tab is hidden,
 			// but the controls are refreshed only while tabPage_picture is shown.
 			if (tabControl.SelectedTab != this.tabPage_picture)
@@ -886,10 +887,10 @@ namespace PCSet
 		{
 			if (aData.Length != 17)
 			{
-				mEvent[0].Set();
+				mEvent[(int)cEventID.ResponeNAK].Set();
 				return;
 			}
-			mEvent[1].Set();
+			mEvent[(int)cEventID.ResponeAck].Set();
 			// As with the picture block, the marker block is validated but only shown while
 			// tabPage_marker is selected.
 			if (tabControl.SelectedTab != this.tabPage_marker)

@@ -7,6 +7,7 @@ using System.Threading;
 using Gimela.Net.Sockets;
 using System.Net.Sockets;
 using PCSet.myForm;
+using PCSet.DataClass.Client;
 
 namespace PCSet
 {
@@ -20,15 +21,15 @@ namespace PCSet
         {
             List<byte> byTemp = new List<byte>();
             List<byte[]> byWillSend = new List<byte[]>();
-            List<StringBuilder> _SendIPAddress = new List<StringBuilder>();
-            StringBuilder strSendCount = new StringBuilder();
+            List<StringBuilder> targetAddresses = new List<StringBuilder>();
+            StringBuilder timeoutText = new StringBuilder();
             // Runs until IsInterrupt is set. When the queue is empty it sleeps 100 ms per pass
             // rather than spinning.
             while (!IsInterrupt)
             {
                 bool isMessageOK = true;
 
-                bool bFlag = false;
+                bool isResent = false;
                 byWillSend.Clear();
                 lock (locker_SendByteBuffer)
                 {
@@ -70,13 +71,13 @@ namespace PCSet
                                 RecvCount = 0;
                             }
 
-                            _SendIPAddress.Clear();
+                            targetAddresses.Clear();
                             lock (locker_SendIPAddress)
                             {
-                                _SendIPAddress.AddRange(SendIPAddress);
+                                targetAddresses.AddRange(SendIPAddress);
                                 // SendCount is the number of devices that should answer. The
                                 // timeout text reports "Failed" as SendCount - SuccessCount.
-                                SendCount = _SendIPAddress.Count;
+                                SendCount = targetAddresses.Count;
                                 // With no address selected the queue is dropped, so the remaining
                                 // packets are not sent to nobody one by one.
                                 if (SendCount == 0)
@@ -94,13 +95,13 @@ namespace PCSet
                             }
                             // Drop the last byte, the 102 marker, so devices receive the bare
                             // packet.
-                            byte[] byData2 = byTemp.Take(byTemp.Count - 1).ToArray();
-                            foreach (StringBuilder item in _SendIPAddress)
+                            byte[] byDataUnmarked = byTemp.Take(byTemp.Count - 1).ToArray();
+                            foreach (StringBuilder item in targetAddresses)
                             {
                                 TcpClient mClient = server.GetClients(item.ToString());
                                 if (mClient != null)
                                 {
-                                    server.Send(mClient, byData2);
+                                    server.Send(mClient, byDataUnmarked);
                                 }
                             }
                             isIdentify = true;
@@ -159,7 +160,6 @@ namespace PCSet
                         {
                             // The identify case keeps the normal delay. Only the flag is reset, so
                             // the next packet is not treated as identify.
-                            nDelay = nDelay;
                             isIdentify = false;
                         }
                         // Returns the index of the signalled event in mEvent, or
@@ -167,9 +167,9 @@ namespace PCSet
                         int n = WaitHandle.WaitAny(mEvent, nDelay);
                         switch (n)
                         {
-                            case 0:
+                            case (int)cEventID.ResponeNAK:
                                 break;
-                            case 1:
+                            case (int)cEventID.ResponeAck:
                                 {
                                     // byData[6] is the command type and byData[8] the function.
                                     // The messages below tie 0x01 to reset or identify, 0x03 to
@@ -179,7 +179,7 @@ namespace PCSet
                                         case 0x01:
                                             if (byData[8] == 0)
                                             {
-                                                Invoke(new MessageBoxShow(MessageBoxShow_F), new object[] { "Reset success!" });
+                                                Invoke(new MessageBoxShow(MessageBoxShow_Info), new object[] { "Reset success!" });
                                             }
                                             // After a successful 0x01 command the view is
                                             // refreshed by requeueing the inquiries. This replaces
@@ -191,7 +191,7 @@ namespace PCSet
                                             // paste, and it triggers a refresh.
                                             if (byData[byData.Length - 1] == 102 && byData[8] == 0x14)
                                             {
-                                                Invoke(new MessageBoxShow(MessageBoxShow_F), new object[] { "Paste success!" });
+                                                Invoke(new MessageBoxShow(MessageBoxShow_Info), new object[] { "Paste success!" });
                                                 InitSendData();
                                             }
                                             break;
@@ -199,8 +199,8 @@ namespace PCSet
                                 }
                                 break;
                             // First timeout. The same packet is resent once the same way it was
-                            // first sent, and bFlag arms a second wait.
-                            case 258:
+                            // first sent, and isResent arms a second wait.
+                            case WaitHandle.WaitTimeout:
                                 {
                                     if (byData[byData.Length - 1] == 102)
                                     {
@@ -213,11 +213,11 @@ namespace PCSet
                                             RecvCount = 0;
                                         }
 
-                                        _SendIPAddress.Clear();
+                                        targetAddresses.Clear();
                                         lock (locker_SendIPAddress)
                                         {
-                                            _SendIPAddress.AddRange(SendIPAddress);
-                                            SendCount = _SendIPAddress.Count;
+                                            targetAddresses.AddRange(SendIPAddress);
+                                            SendCount = targetAddresses.Count;
                                             if (SendCount == 0)
                                             {
                                                 lock (locker_SendByteBuffer)
@@ -230,13 +230,13 @@ namespace PCSet
                                                 continue;
                                             }
                                         }
-                                        byte[] byData2 = byTemp.Take(byTemp.Count - 1).ToArray();
-                                        foreach (StringBuilder item in _SendIPAddress)
+                                        byte[] byDataUnmarked = byTemp.Take(byTemp.Count - 1).ToArray();
+                                        foreach (StringBuilder item in targetAddresses)
                                         {
                                             TcpClient mClient = server.GetClients(item.ToString());
                                             if (mClient != null)
                                             {
-                                                server.Send(mClient, byData2);
+                                                server.Send(mClient, byDataUnmarked);
                                             }
                                         }
                                     }
@@ -272,7 +272,7 @@ namespace PCSet
                                             isMessageOK = false;
                                         }
                                     }
-                                    bFlag = true;
+                                    isResent = true;
                                 }
                                 break;
                         }
@@ -282,71 +282,71 @@ namespace PCSet
                         }
                         // Second wait for the resent packet. A second timeout ends in a user
                         // prompt, or in silently ending a copy.
-                        if (bFlag)
+                        if (isResent)
                         {
                             // This uses the same nDelay as the first wait, so the worst case is
                             // about twice nDelay before the prompt appears.
                             n = WaitHandle.WaitAny(mEvent, nDelay);
                             switch (n)
                             {
-                                case 0:
+                                case (int)cEventID.ResponeNAK:
                                     break;
-                                case 1:
+                                case (int)cEventID.ResponeAck:
                                     {
                                         switch (byData[6])
                                         {
                                             case 0x01:
                                                 if (byData[8] == 0)
                                                 {
-                                                    Invoke(new MessageBoxShow(MessageBoxShow_F), new object[] { "Reset success!" });
+                                                    Invoke(new MessageBoxShow(MessageBoxShow_Info), new object[] { "Reset success!" });
                                                 }
                                                 InitSendData();
                                                 break;
                                             case 0x04:
                                                 if (byData[byData.Length - 1] == 102 && byData[8] == 0x14)
                                                 {
-                                                    Invoke(new MessageBoxShow(MessageBoxShow_F), new object[] { "Paste success!" });
+                                                    Invoke(new MessageBoxShow(MessageBoxShow_Info), new object[] { "Paste success!" });
                                                     InitSendData();
                                                 }
                                                 break;
                                         }
                                     }
                                     break;
-                                case 258:
+                                case WaitHandle.WaitTimeout:
                                     {
                                         switch (byData[6])
                                         {
                                             case 0x01:
                                                 if (byData[8] == 0)
                                                 {
-                                                    strSendCount.Clear();
+                                                    timeoutText.Clear();
                                                     if (SendCount == 1)
                                                     {
-                                                        strSendCount.Append("Reset timeout!");
+                                                        timeoutText.Append("Reset timeout!");
                                                     }
                                                     else
                                                     {
                                                         // Example: SendCount 5 and SuccessCount 3 give
                                                         // "Send:5  Failed:2". With one target only the bare
                                                         // timeout text is shown.
-                                                        strSendCount.Append("Reset timeout!\r\nSend:").Append(SendCount).Append("  Failed:").Append((SendCount - SuccessCount));
+                                                        timeoutText.Append("Reset timeout!\r\nSend:").Append(SendCount).Append("  Failed:").Append((SendCount - SuccessCount));
                                                     }
                                                     // Invoke blocks this worker until the dialog closes,
                                                     // so nothing else is sent while the user decides.
-                                                    Invoke(new MessageBoxShowRetry(MessageBoxShow_F), new object[] { strSendCount.ToString(), byData }); ;
+                                                    Invoke(new MessageBoxShowRetry(MessageBoxShow_Retry), new object[] { timeoutText.ToString(), byData });
                                                 }
                                                 else if (byData[8] == 1)
                                                 {
-                                                    strSendCount.Clear();
+                                                    timeoutText.Clear();
                                                     if (SendCount == 1)
                                                     {
-                                                        strSendCount.Append("Identify timeout!");
+                                                        timeoutText.Append("Identify timeout!");
                                                     }
                                                     else
                                                     {
-                                                        strSendCount.Append("Identify timeout!\r\nSend:").Append(SendCount).Append("  Failed:").Append((SendCount - SuccessCount));
+                                                        timeoutText.Append("Identify timeout!\r\nSend:").Append(SendCount).Append("  Failed:").Append((SendCount - SuccessCount));
                                                     }
-                                                    Invoke(new MessageBoxShowRetry(MessageBoxShow_F), new object[] { strSendCount.ToString(), byData }); ;
+                                                    Invoke(new MessageBoxShowRetry(MessageBoxShow_Retry), new object[] { timeoutText.ToString(), byData });
                                                 }
                                                 break;
                                             case 0x02:
@@ -379,21 +379,21 @@ namespace PCSet
                                                     // the retry prompt.
                                                     if (!wasCopying)
                                                     {
-                                                        Invoke(new MessageBoxShowRetry(MessageBoxShow_F), new object[] { "Inquire timeout!", byData });
+                                                        Invoke(new MessageBoxShowRetry(MessageBoxShow_Retry), new object[] { "Inquire timeout!", byData });
                                                     }
                                                 }
                                                 break;
                                             case 0x04:
-                                                strSendCount.Clear();
+                                                timeoutText.Clear();
                                                 if (SendCount == 1)
                                                 {
-                                                    strSendCount.Append("Set timeout!");
+                                                    timeoutText.Append("Set timeout!");
                                                 }
                                                 else
                                                 {
-                                                    strSendCount.Append("Set timeout!\r\nSend:").Append(SendCount).Append("  Failed:").Append((SendCount - SuccessCount));
+                                                    timeoutText.Append("Set timeout!\r\nSend:").Append(SendCount).Append("  Failed:").Append((SendCount - SuccessCount));
                                                 }
-                                                Invoke(new MessageBoxShowRetry(MessageBoxShow_F), new object[] { strSendCount.ToString(), byData }); ;
+                                                Invoke(new MessageBoxShowRetry(MessageBoxShow_Retry), new object[] { timeoutText.ToString(), byData });
                                                 break;
                                         }
                                     }
@@ -427,13 +427,13 @@ namespace PCSet
         /// Retry prompt for a timed-out packet. Retry puts aData at the head of the queue, so it is
         /// sent next. Cancel drops the whole queue.
         /// </summary>
-        private void MessageBoxShow_F(string msg, byte[] aData)
+        private void MessageBoxShow_Retry(string msg, byte[] aData)
         {
             frmMessageBox messbox = new frmMessageBox(this.Location, MessageBoxStyle.question, msg);
             // Auto-close timer for the prompt. It runs on its own thread because ShowDialog blocks
             // this one.
-            Thread threadClosen = new Thread(() => CloseMessageBoxRetryThread(messbox));
-            threadClosen.Start();
+            Thread closeThread = new Thread(() => CloseMessageBoxRetryThread(messbox));
+            closeThread.Start();
             // When the timer closes the modal form, ShowDialog returns Cancel. An unanswered
             // prompt therefore empties the queue.
             DialogResult result = messbox.ShowDialog();
@@ -483,7 +483,7 @@ namespace PCSet
             }
         }
 
-        private void MessageBoxShow_F(string msg)
+        private void MessageBoxShow_Info(string msg)
         {
             frmMessageBox infobox = new frmMessageBox(this.Location, MessageBoxStyle.info, msg);
             infobox.ShowDialog();
@@ -596,153 +596,123 @@ namespace PCSet
             isUserOperator = true;
             if (sender == trb_brightness)
             {
-                int value = trb_brightness.Value;
-                nud_brightness.Value = value;
+                nud_brightness.Value = trb_brightness.Value;
             }
             else if (sender == nud_brightness)
             {
-                int value = (int)nud_brightness.Value;
-                trb_brightness.Value = value;
+                trb_brightness.Value = (int)nud_brightness.Value;
             }
             else if (sender == trb_contrast)
             {
-                int value = trb_contrast.Value;
-                nud_contrast.Value = value;
+                nud_contrast.Value = trb_contrast.Value;
             }
             else if (sender == nud_contrast)
             {
-                int value = (int)nud_contrast.Value;
-                trb_contrast.Value = value;
+                trb_contrast.Value = (int)nud_contrast.Value;
             }
             else if (sender == trb_saturation)
             {
-                int value = trb_saturation.Value;
-                nud_saturation.Value = value;
+                nud_saturation.Value = trb_saturation.Value;
             }
             else if (sender == nud_saturation)
             {
-                int value = (int)nud_saturation.Value;
-                trb_saturation.Value = value;
+                trb_saturation.Value = (int)nud_saturation.Value;
             }
             else if (sender == trb_tint)
             {
-                int value = trb_tint.Value;
-                nud_tint.Value = value;
+                nud_tint.Value = trb_tint.Value;
             }
             else if (sender == nud_tint)
             {
-                int value = (int)nud_tint.Value;
-                trb_tint.Value = value;
+                trb_tint.Value = (int)nud_tint.Value;
             }
             else if (sender == trb_sharpness)
             {
-                int value = trb_sharpness.Value;
-                nud_sharpness.Value = value;
+                nud_sharpness.Value = trb_sharpness.Value;
             }
             else if (sender == nud_sharpness)
             {
-                int value = (int)nud_sharpness.Value;
-                trb_sharpness.Value = value;
+                trb_sharpness.Value = (int)nud_sharpness.Value;
             }
             else if (sender == trb_rg)
             {
-                int value = trb_rg.Value;
-                nud_rg.Value = value;
+                nud_rg.Value = trb_rg.Value;
             }
             else if (sender == nud_rg)
             {
-                int value = (int)nud_rg.Value;
-                trb_rg.Value = value;
+                trb_rg.Value = (int)nud_rg.Value;
             }
             else if (sender == trb_gg)
             {
-                int value = trb_gg.Value;
-                nud_gg.Value = value;
+                nud_gg.Value = trb_gg.Value;
             }
             else if (sender == nud_gg)
             {
-                int value = (int)nud_gg.Value;
-                trb_gg.Value = value;
+                trb_gg.Value = (int)nud_gg.Value;
             }
             else if (sender == trb_bg)
             {
-                int value = trb_bg.Value;
-                nud_bg.Value = value;
+                nud_bg.Value = trb_bg.Value;
             }
             else if (sender == nud_bg)
             {
-                int value = (int)nud_bg.Value;
-                trb_bg.Value = value;
+                trb_bg.Value = (int)nud_bg.Value;
             }
             else if (sender == trb_ro)
             {
-                int value = trb_ro.Value;
-                nud_ro.Value = value;
+                nud_ro.Value = trb_ro.Value;
             }
             else if (sender == nud_ro)
             {
-                int value = (int)nud_ro.Value;
-                trb_ro.Value = value;
+                trb_ro.Value = (int)nud_ro.Value;
             }
             else if (sender == trb_go)
             {
-                int value = trb_go.Value;
-                nud_go.Value = value;
+                nud_go.Value = trb_go.Value;
             }
             else if (sender == nud_go)
             {
-                int value = (int)nud_go.Value;
-                trb_go.Value = value;
+                trb_go.Value = (int)nud_go.Value;
             }
             else if (sender == trb_bo)
             {
-                int value = trb_bo.Value;
-                nud_bo.Value = value;
+                nud_bo.Value = trb_bo.Value;
             }
             else if (sender == nud_bo)
             {
-                int value = (int)nud_bo.Value;
-                trb_bo.Value = value;
+                trb_bo.Value = (int)nud_bo.Value;
             }
             else if (sender == trb_uh1)
             {
-                int value = trb_uh1.Value;
-                nud_uh1.Value = value;
+                nud_uh1.Value = trb_uh1.Value;
             }
             else if (sender == nud_uh1)
             {
-                int value = (int)nud_uh1.Value;
-                trb_uh1.Value = value;
+                trb_uh1.Value = (int)nud_uh1.Value;
             }
             else if (sender == trb_uh2)
             {
-                int value = trb_uh2.Value;
-                nud_uh2.Value = value;
+                nud_uh2.Value = trb_uh2.Value;
             }
             else if (sender == nud_uh2)
             {
-                int value = (int)nud_uh2.Value;
-                trb_uh2.Value = value;
+                trb_uh2.Value = (int)nud_uh2.Value;
             }
             else if (sender == trb_uv1)
             {
-                int value = trb_uv1.Value;
-                nud_uv1.Value = value;
+                nud_uv1.Value = trb_uv1.Value;
             }
             else if (sender == nud_uv1)
             {
-                int value = (int)nud_uv1.Value;
-                trb_uv1.Value = value;
+                trb_uv1.Value = (int)nud_uv1.Value;
             }
             else if (sender == trb_uv2)
             {
-                int value = trb_uv2.Value;
-                nud_uv2.Value = value;
+                nud_uv2.Value = trb_uv2.Value;
             }
             else if (sender == nud_uv2)
             {
-                int value = (int)nud_uv2.Value;
-                trb_uv2.Value = value;
+                trb_uv2.Value = (int)nud_uv2.Value;
             }
             else if (sender == trb_volume)
             {
@@ -776,33 +746,27 @@ namespace PCSet
             }
             else if (sender == trb_peakinglevel)
             {
-                int value = trb_peakinglevel.Value;
-                nud_peakinglevel.Value = value;
+                nud_peakinglevel.Value = trb_peakinglevel.Value;
             }
             else if (sender == nud_peakinglevel)
             {
-                int value = (int)nud_peakinglevel.Value;
-                trb_peakinglevel.Value = value;
+                trb_peakinglevel.Value = (int)nud_peakinglevel.Value;
             }
             else if (sender == trb_exposurelevel)
             {
-                int value = trb_exposurelevel.Value;
-                nud_exposurelevel.Value = value;
+                nud_exposurelevel.Value = trb_exposurelevel.Value;
             }
             else if (sender == nud_exposurelevel)
             {
-                int value = (int)nud_exposurelevel.Value;
-                trb_exposurelevel.Value = value;
+                trb_exposurelevel.Value = (int)nud_exposurelevel.Value;
             }
             else if (sender == trb_backlight)
             {
-                int value = trb_backlight.Value;
-                nud_backlight.Value = value;
+                nud_backlight.Value = trb_backlight.Value;
             }
             else if (sender == nud_backlight)
             {
-                int value = (int)nud_backlight.Value;
-                trb_backlight.Value = value;
+                trb_backlight.Value = (int)nud_backlight.Value;
             }
         }
 
@@ -810,7 +774,7 @@ namespace PCSet
         /// Moves the thumb straight to the click point instead of paging. This assumes Minimum is
         /// 0, e.g. Maximum 100, Width 200 and X 50 give 25.
         /// </summary>
-        private void MouseDown(object sender, MouseEventArgs e)
+        private void TrackBar_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Right || e.Button == System.Windows.Forms.MouseButtons.Middle)
             {
@@ -828,7 +792,7 @@ namespace PCSet
             }
             TrackBar mTrack = (TrackBar)sender;
             // The exposure bar maps the click onto 50..100, e.g. Width 200 and X 100 give 75.
-            mTrack.Value = 50 + Convert.ToInt32(e.X * Convert.ToDouble(50) / mTrack.Width);
+            mTrack.Value = 50 + Convert.ToInt32(e.X * 50.0 / mTrack.Width);
         }
 
         private void btn_reset_Click(object sender, EventArgs e)
@@ -928,8 +892,8 @@ namespace PCSet
 
         private void Picture_trb_KeyUp(object sender, KeyEventArgs e)
         {
-            // Key codes 37 and 39 are the Left and Right arrows, the keys that move a trackbar.
-            if (e.KeyValue == 37 || e.KeyValue == 39)
+            // The Left and Right arrows are the keys that move a trackbar.
+            if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Right)
             {
                 Picture_Up(sender, e);
             }
@@ -937,9 +901,8 @@ namespace PCSet
 
         private void Picture_nud_KeyUp(object sender, KeyEventArgs e)
         {
-            // Key codes 38 and 40 are the Up and Down arrows, and 13 is Enter, the keys that
-            // commit a numeric box.
-            if (e.KeyValue == 38 || e.KeyValue == 40 || e.KeyValue == 13)
+            // The Up and Down arrows and Enter are the keys that commit a numeric box.
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Enter)
             {
                 Picture_Up(sender, e);
             }
@@ -1054,7 +1017,7 @@ namespace PCSet
             {
                 hdr = 0x04;
             }
-            byte dd = 0x00;
+            byte placeholder = 0x00;
             // Payload is 20 bytes in this order: 5 picture values, rr, he, ct, two zero bytes, 3
             // gains, 3 offsets of 2 bytes each (from intTo2Bytes), then hdr. The device reads the
             // fields by position.
@@ -1069,8 +1032,8 @@ namespace PCSet
             data.Add(rr);
             data.Add(he);
             data.Add(ct);
-            data.Add(dd);
-            data.Add(dd);
+            data.Add(placeholder);
+            data.Add(placeholder);
             data.Add((byte)rg);
             data.Add((byte)gg);
             data.Add((byte)bg);
@@ -1086,8 +1049,8 @@ namespace PCSet
 
         private void Marker_trb_KeyUp(object sender, KeyEventArgs e)
         {
-            // Left and Right arrows (37 and 39) commit the marker trackbar.
-            if (e.KeyValue == 37 || e.KeyValue == 39)
+            // Left and Right arrows commit the marker trackbar.
+            if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Right)
             {
                 Marker_Up(sender, e);
             }

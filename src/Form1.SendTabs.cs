@@ -16,9 +16,9 @@ namespace PCSet
         #region     >> 
         private void Marker_nud_KeyUp(object sender, KeyEventArgs e)
         {
-            // 38 and 40 are the Up and Down arrow keys and 13 is Enter. A numeric box sends its
-            // value only on these keys, not on every keystroke.
-            if (e.KeyValue == 38 || e.KeyValue == 40 || e.KeyValue == 13)
+            // A numeric box sends its value only on the Up and Down arrows and Enter, not on every
+            // keystroke.
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Enter)
             {
                 Marker_Up(sender, e);
             }
@@ -224,17 +224,17 @@ namespace PCSet
             }
 
 
-            // The None bytes are placeholders that keep each field at its fixed position in the
+            // The placeholder bytes keep each field at its fixed position in the
             // 17-byte marker payload. Removing one shifts every later field.
-            byte None = 0;
+            byte placeholder = 0;
             List<byte> tranPack = new List<byte>();
             tranPack.Add(isSwitch);
             tranPack.Add(markerSelect);
-            tranPack.Add(None);
+            tranPack.Add(placeholder);
             tranPack.Add(apertureMarkUserType);
-            tranPack.Add(None);
+            tranPack.Add(placeholder);
             tranPack.Add(safeMarkUserType);
-            tranPack.Add(None);
+            tranPack.Add(placeholder);
             tranPack.Add(safeMarkMask);
             tranPack.Add(speciallyMarkerUserType);
             // Each coordinate goes out as two bytes, high byte first, unlike the packet length
@@ -278,8 +278,8 @@ namespace PCSet
         #region    >>
         private void Audio_trb_KeyUp(object sender, KeyEventArgs e)
         {
-            // 37 and 39 are the Left and Right arrow keys, the keys that move a track bar.
-            if (e.KeyValue == 37 || e.KeyValue == 39)
+            // The Left and Right arrows are the keys that move a track bar.
+            if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Right)
             {
                 Audio_Up(sender, e);
             }
@@ -287,7 +287,7 @@ namespace PCSet
 
         private void Audio_nud_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 38 || e.KeyValue == 40 || e.KeyValue == 13)
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Enter)
             {
                 Audio_Up(sender, e);
             }
@@ -317,18 +317,18 @@ namespace PCSet
             }
 
             //Audio发送数据指令
-            byte audioController = 0;
+            byte levelMeter = 0;
             byte audioChannel = 0;
             int  audioVolume = 0;
             byte audioMute = 0;
             audioVolume = trb_volume.Value;
             if (rbtn_lm1.Checked)
             {
-                audioController = 0;//audioController为0
+                levelMeter = 0;//levelMeter为0
             }
             else if (rbtn_lm2.Checked)
             {
-                audioController = 1;//audioController为1
+                levelMeter = 1;//levelMeter为1
             }
 
             if (rbtn_ach1.Checked)
@@ -374,15 +374,15 @@ namespace PCSet
             {
                 audioMute = 1;
             }
-            byte None = 0;
+            byte placeholder = 0;
             
             List<byte> tranPack = new List<byte>();
             // The volume is cast to a byte, so track bar values above 255 wrap around. For
             // example, 300 is sent as 44.
             tranPack.Add((byte)audioVolume);
-            tranPack.Add(audioController);
+            tranPack.Add(levelMeter);
             tranPack.Add(audioChannel);
-            tranPack.Add(None);
+            tranPack.Add(placeholder);
             tranPack.Add(audioMute);
 
             lock (locker_SendByteBuffer)
@@ -433,19 +433,19 @@ namespace PCSet
             //Function发送数据指令
             byte scanMode = 0;
             byte aspectRatio = 0;
-            byte camFrameRate = 0;
-            byte highValveDetec = 0;
-            byte featherOnOff = 0;
-            byte ultraShardnessOnOff = 0;
+            byte checkField = 0;
+            byte hvDelay = 0;
+            byte freezeOnOff = 0;
+            byte underscanOnOff = 0;
             
             byte zoom = 0;
-            byte None = 0;
+            byte placeholder = 0;
             byte AnamZoomMode = 0;
 
 
-            //imager function
+            //Image Flip
 
-            byte imager_function = 0;
+            byte imageFlip = 0;
             //Scan Mode
             if (rbtn_scan1.Checked)
             {
@@ -467,60 +467,60 @@ namespace PCSet
                 aspectRatio = 1;
             }
 
-            //Cam Frame Rate
+            //Check Field
             if (rbtn_cf1.Checked)
             {
-                camFrameRate = 0;
+                checkField = 0;
             }
             else if (rbtn_cf2.Checked)
             {
-                camFrameRate = 1;
+                checkField = 1;
             }else if(rbtn_cf3.Checked){
-                camFrameRate = 2;
+                checkField = 2;
             }
             else if (rbtn_cf4.Checked)
             {
-                camFrameRate = 3;
+                checkField = 3;
             }
             else if (rbtn_cf5.Checked)
             {
-                camFrameRate = 4;
+                checkField = 4;
         }
 
-            //High Value Detection
+            //H/V Delay
             if (rbtn_hvd1.Checked)
             {
-                highValveDetec = 0;
+                hvDelay = 0;
             }
             else if (rbtn_hvd2.Checked)
             {
-                highValveDetec = 1;
+                hvDelay = 1;
             }else if(rbtn_hvd3.Checked){
-                highValveDetec = 2;
+                hvDelay = 2;
             }
             else if (rbtn_hvd4.Checked)
             {
-                highValveDetec = 3;
+                hvDelay = 3;
         }
 
-            //Feather
+            //Freeze
             if (rbtn_fz1.Checked)
             {
-                featherOnOff = 0;
+                freezeOnOff = 0;
             }
             else if (rbtn_fz2.Checked)
             {
-                featherOnOff = 1;
+                freezeOnOff = 1;
             }
             
-            //Ultra Shardness
+            //Underscan
             if (rbtn_us1.Checked)
             {
-                ultraShardnessOnOff = 0;
+                underscanOnOff = 0;
             }
             else if (rbtn_us2.Checked)
             {
-                ultraShardnessOnOff = 1;
+                underscanOnOff = 1;
             }
 
             //Zoom
@@ -604,40 +604,40 @@ namespace PCSet
                 rbtn_ar1.Checked = true;
             }
 
-            //imager function
+            //Image Flip
             if (rbtn_imgf1.Checked)
             {
-                imager_function = 0;
+                imageFlip = 0;
             }
             else if(rbtn_imgf2.Checked){
-                imager_function = 1;
+                imageFlip = 1;
             }
             else if(rbtn_imgf3.Checked){
-                imager_function = 2;
+                imageFlip = 2;
             }
             else if(rbtn_imgf4.Checked){
-                imager_function = 3;
+                imageFlip = 3;
             }
 
             //Send Command
             List<byte> tranPack = new List<byte>();
             tranPack.Add(scanMode);//FN_1
-            tranPack.Add(None);//FN_2
+            tranPack.Add(placeholder);//FN_2
             tranPack.Add(aspectRatio);//FN_3
-            tranPack.Add(None);//FN_4
-            tranPack.Add(camFrameRate);//FN_5
-            tranPack.Add(None);//FN_6
-            tranPack.Add(highValveDetec);//FN7
-            tranPack.Add(None);//FN8
-            tranPack.Add(featherOnOff);//FN9
-            tranPack.Add(ultraShardnessOnOff);//FN_10
+            tranPack.Add(placeholder);//FN_4
+            tranPack.Add(checkField);//FN_5
+            tranPack.Add(placeholder);//FN_6
+            tranPack.Add(hvDelay);//FN7
+            tranPack.Add(placeholder);//FN8
+            tranPack.Add(freezeOnOff);//FN9
+            tranPack.Add(underscanOnOff);//FN_10
             tranPack.Add(zoom);//FN_11
-            tranPack.Add(None);//FN_12
-            // This extra placeholder makes AnamZoomMode the 14th payload byte and imager_function
+            tranPack.Add(placeholder);//FN_12
+            // This extra placeholder makes AnamZoomMode the 14th payload byte and imageFlip
             // the 15th, so the FN labels here run one behind the byte positions.
-            tranPack.Add(None);
+            tranPack.Add(placeholder);
             tranPack.Add(AnamZoomMode);//FN_13
-            tranPack.Add(imager_function);//FN_14
+            tranPack.Add(imageFlip);//FN_14
 
 
             lock (locker_SendByteBuffer)
@@ -770,7 +770,7 @@ namespace PCSet
         #region  >>  
         private void Waveform_trb_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 37 || e.KeyValue == 39)
+            if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Right)
             {
                 Waveform_Up(sender, e);
             }
@@ -778,7 +778,7 @@ namespace PCSet
 
         private void Waveform_nud_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 38 || e.KeyValue == 40 || e.KeyValue == 13)
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Enter)
             {
                 Waveform_Up(sender, e);
             }
@@ -809,20 +809,20 @@ namespace PCSet
 
             //Waveform发送数据指令 
             byte waveformOnOff = 0;
-            byte waveformSelect= 0;
+            byte histogram= 0;
             byte peakingOnOff = 0;
             byte peakingColor = 0;
-            byte peakingSensitivity = 0;
+            byte falseColor = 0;
             byte exposureOnOff = 0;
             byte exposureDefinition = 0;
             byte timeCode = 0;
-            byte None = 0;
+            byte placeholder = 0;
             int exposureLevel = 0;
             int peakingLevel = 0;
             byte FalseColor_switch = 0;
             byte VCTOnOff = 0;
-            byte HistoValueType = 0;
-            byte FalseColorFn23=0;
+            byte transparency = 0;
+            byte fullMode=0;
             peakingLevel = trb_peakinglevel.Value;
             exposureLevel = trb_exposurelevel.Value;
             // Exposure levels below 50 are raised to 50 both in the payload and on the slider, so
@@ -852,11 +852,11 @@ namespace PCSet
 
             if (rbtn_hg1.Checked)
             {
-                waveformSelect = 0;
+                histogram = 0;
             }
             else if (rbtn_hg2.Checked)
             {
-                waveformSelect = 1;
+                histogram = 1;
             }
 
             if (rbtn_pk1.Checked)
@@ -887,23 +887,23 @@ namespace PCSet
 
             if (rbtn_fc1.Checked)
             {
-                peakingSensitivity = 0;
+                falseColor = 0;
             }
             else if (rbtn_fc2.Checked)
             {
-                peakingSensitivity = 1;
+                falseColor = 1;
             }
             else if (rbtn_fc3.Checked)
             {
-                peakingSensitivity = 2;
+                falseColor = 2;
             }
             else if (rbtn_fc4.Checked)
             {
-                peakingSensitivity = 3;
+                falseColor = 3;
             }
             else if (rbtn_fc5.Checked)
             {
-                peakingSensitivity = 4;
+                falseColor = 4;
             }
 
             if (rbtn_exp1.Checked)
@@ -954,38 +954,38 @@ namespace PCSet
 
             if (rbtn_tran1.Checked)
             {
-                HistoValueType = 0;
+                transparency = 0;
             }
             else if(rbtn_tran2.Checked)
             {
-                HistoValueType = 1;
+                transparency = 1;
             }
             else if (rbtn_tran3.Checked)
             {
-                HistoValueType = 2;
+                transparency = 2;
             }
 
-            //FalseColorFn23
+            //Full Mode
 
             if (rbtn_fmd1.Checked)
             {
-                FalseColorFn23 = 0;
+                fullMode = 0;
             }
             else if (rbtn_fmd2.Checked)
             {
-                FalseColorFn23 = 1;
+                fullMode = 1;
             }
             else if (rbtn_fmd3.Checked)
             {
-                FalseColorFn23 = 2;
+                fullMode = 2;
             }
             else if (rbtn_fmd4.Checked)
             {
-                FalseColorFn23 = 3;
+                fullMode = 3;
             }
             else if (rbtn_fmd5.Checked)
             {
-                FalseColorFn23 = 4;
+                fullMode = 4;
             }
 
 
@@ -995,28 +995,28 @@ namespace PCSet
 
             List<byte> tranPack = new List<byte>();
             tranPack.Add(waveformOnOff);//FN1
-            tranPack.Add(None);//FN2
-            tranPack.Add(None);//FN3
+            tranPack.Add(placeholder);//FN2
+            tranPack.Add(placeholder);//FN3
             tranPack.Add(exposureDefinition);//FN4
-            tranPack.Add(None);//FN5
-            tranPack.Add(waveformSelect);//FN6
-            tranPack.Add(None);//FN7
+            tranPack.Add(placeholder);//FN5
+            tranPack.Add(histogram);//FN6
+            tranPack.Add(placeholder);//FN7
             tranPack.Add(peakingOnOff);//FN8
             tranPack.Add(peakingColor);//FN9
-            tranPack.Add(None);//FN10
+            tranPack.Add(placeholder);//FN10
             // The peaking and exposure levels go out as single bytes, so values above 255 wrap.
             tranPack.Add((byte)peakingLevel);//FN11
-            tranPack.Add(peakingSensitivity);//FN12
+            tranPack.Add(falseColor);//FN12
             tranPack.Add(exposureOnOff);//FN13
             tranPack.Add((byte)exposureLevel);//FN14
             tranPack.Add(timeCode);//FN15
-            tranPack.Add(None);//FN16
+            tranPack.Add(placeholder);//FN16
 
             tranPack.Add(FalseColor_switch);//FN 17
             tranPack.Add(VCTOnOff);//FN 18
-            tranPack.Add(HistoValueType);//FN 19
-            tranPack.Add(None);//FN 20
-            tranPack.Add(FalseColorFn23);//FN 21
+            tranPack.Add(transparency);//FN 19
+            tranPack.Add(placeholder);//FN 20
+            tranPack.Add(fullMode);//FN 21
 
             lock (locker_SendByteBuffer)
             {
@@ -1031,7 +1031,7 @@ namespace PCSet
         #region   >>  
         private void System_trb_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 37 || e.KeyValue == 39)
+            if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Right)
             {
                 System_Up(sender, e);
             }
@@ -1039,7 +1039,7 @@ namespace PCSet
 
         private void System_nud_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 38 || e.KeyValue == 40 || e.KeyValue == 13)
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Enter)
             {
                 System_Up(sender, e);
             }
@@ -1070,9 +1070,9 @@ namespace PCSet
 
             byte language = 0;
             byte cleanBench = 0;
-            byte osd = 0;
-            byte IID = 0;
-            byte None = 0;
+            byte colorBar = 0;
+            byte osdTimer = 0;
+            byte placeholder = 0;
             int backlight = 0;
             backlight = trb_backlight.Value;
             if (rbtn_lang1.Checked)
@@ -1084,48 +1084,48 @@ namespace PCSet
                 language = 1;
             }
 
-            // The rbtn_cb buttons set the osd byte and the rbtn_osd buttons set IID. The payload
+            // The rbtn_cb buttons set colorBar and the rbtn_osd buttons set osdTimer. The payload
             // is built from the variables, whatever the button names say.
             if (rbtn_cb1.Checked)
             {
-                osd = 0;
+                colorBar = 0;
             }
             else if (rbtn_cb2.Checked)
             {
-                osd = 1;
+                colorBar = 1;
             }
             else if (rbtn_cb3.Checked)
             {
-                osd = 2;
+                colorBar = 2;
             }
 
             if (rbtn_osd1.Checked)
             {
-                IID = 0;
+                osdTimer = 0;
             }
             else if (rbtn_osd2.Checked)
             {
-                IID = 1;
+                osdTimer = 1;
             }
             else if (rbtn_osd3.Checked)
             {
-                IID = 2;
+                osdTimer = 2;
             }
 
 
             List<byte> tranPack = new List<byte>();
             tranPack.Add(language);//FN1
-            tranPack.Add(None);//FN2
+            tranPack.Add(placeholder);//FN2
             tranPack.Add(cleanBench);//FN3
-            tranPack.Add(osd);//FN4
-            tranPack.Add(None);//FN5
-            tranPack.Add(None);//FN6
-            tranPack.Add(None);//FN7
-            tranPack.Add(None);//FN8
-            tranPack.Add(None);//FN9
+            tranPack.Add(colorBar);//FN4
+            tranPack.Add(placeholder);//FN5
+            tranPack.Add(placeholder);//FN6
+            tranPack.Add(placeholder);//FN7
+            tranPack.Add(placeholder);//FN8
+            tranPack.Add(placeholder);//FN9
             tranPack.Add((byte)backlight);//FN10
-            tranPack.Add(IID);//FN11
-            tranPack.Add(None);//FN12
+            tranPack.Add(osdTimer);//FN11
+            tranPack.Add(placeholder);//FN12
             lock (locker_SendByteBuffer)
             {
                 SendByteBuffer.Add(ProcessTranPack(tranPack.ToArray(), mterminal, 0x04, 0x10, 0x14));
@@ -1151,8 +1151,7 @@ namespace PCSet
             int tranLength = tranPack.Length + 5;
             // Unlike the marker coordinates in the payload, the length goes out low byte first. A
             // length of 10 is sent as 0x0A 0x00.
-            byte[] tempByte = intTo2Bytes(tranLength);
-            tran.AddRange(tempByte);
+            tran.AddRange(intTo2Bytes(tranLength));
             // AddRange copies the whole terminal array, but the checksum only adds its first two
             // bytes. The frame matches the length field only while terminal is exactly 2 bytes
             // long.
@@ -1170,8 +1169,8 @@ namespace PCSet
             }
             // The checksum keeps the low 8 bits of the plain sum. For example, a sum of 0x1234
             // gives 0x34.
-            byte lrc5 = (byte)((sum & 0xff));
-            tran.Add(lrc5);
+            byte checksum = (byte)(sum & 0xff);
+            tran.Add(checksum);
             tran.Add(0xdd);
             return tran.ToArray();
         }
@@ -1186,8 +1185,7 @@ namespace PCSet
             List<byte> tran = new List<byte>();
             tran.AddRange(new byte[] { 0x55, 0xfa });
             int tranLength = tranPack.Length + 5;
-            byte[] tempByte = intTo2Bytes(tranLength);
-            tran.AddRange(tempByte);
+            tran.AddRange(intTo2Bytes(tranLength));
             tran.AddRange(terminal);
             tran.Add(aFn);
             tran.Add(seq);
@@ -1198,8 +1196,8 @@ namespace PCSet
             {
                 sum += src[i];
             }
-            byte lrc5 = (byte)((sum & 0xff));
-            tran.Add(lrc5);
+            byte checksum = (byte)(sum & 0xff);
+            tran.Add(checksum);
             tran.Add(0xdd);
             //send packs with tails 0x66
             tran.Add(0x66);
@@ -1216,14 +1214,13 @@ namespace PCSet
             List<byte> tran = new List<byte>();
             tran.AddRange(new byte[] { 0x55, 0xfa });
             int tranLength = 5;
-            byte[] tempByte = intTo2Bytes(tranLength);
-            tran.AddRange(tempByte);
+            tran.AddRange(intTo2Bytes(tranLength));
             tran.AddRange(terminal);
             tran.Add(aFn);
             tran.Add(seq);
             tran.Add(fn);
-            byte lrc5 = (byte)((terminal[0] + terminal[1] + aFn + seq + fn) & 0xff);
-            tran.Add(lrc5);
+            byte checksum = (byte)((terminal[0] + terminal[1] + aFn + seq + fn) & 0xff);
+            tran.Add(checksum);
             tran.Add(0xdd);
             return tran.ToArray();
         }
@@ -1237,14 +1234,13 @@ namespace PCSet
             List<byte> tran = new List<byte>();
             tran.AddRange(new byte[] { 0x55, 0xfa });
             int tranLength = 5;
-            byte[] tempByte = intTo2Bytes(tranLength);
-            tran.AddRange(tempByte);
+            tran.AddRange(intTo2Bytes(tranLength));
             tran.AddRange(terminal);
             tran.Add(aFn);
             tran.Add(seq);
             tran.Add(fn);
-            byte lrc5 = (byte)((terminal[0] + terminal[1] + aFn + seq + fn) & 0xff);
-            tran.Add(lrc5);
+            byte checksum = (byte)((terminal[0] + terminal[1] + aFn + seq + fn) & 0xff);
+            tran.Add(checksum);
             tran.Add(0xdd);
             tran.Add(0x66);
             return tran.ToArray();
@@ -1270,7 +1266,7 @@ namespace PCSet
         /// Timer callback that periodically frees memory. It runs on a timer thread, not the UI
         /// thread.
         /// </summary>
-        private void theout(object source, System.Timers.ElapsedEventArgs e)
+        private void clearMemoryTimerHandler(object source, System.Timers.ElapsedEventArgs e)
         {
             ClearMemory();
         }
@@ -1288,7 +1284,7 @@ namespace PCSet
             if (tempSecond % 4 == 0)//4 seconds check once alive
             {
                 //add isconnet thread
-                Thread t = new Thread(() => IsConnectThread(tempSecond));
+                Thread t = new Thread(() => CheckConnectThread(tempSecond));
                 t.Start();
 
             }
@@ -1298,7 +1294,7 @@ namespace PCSet
         /// Runs on its own thread every 4 seconds. Every access to mEventCount and
         /// mEventCreateSecond is held under locker_mEventCount so the lists stay consistent.
         /// </summary>
-        private void IsConnectThread(long time)
+        private void CheckConnectThread(long time)
         {
             lock (locker_mEventCount)
             {
@@ -1348,7 +1344,7 @@ namespace PCSet
             return src;
         }
 
-        private void groupBox1_Enter(object sender, EventArgs e)
+        private void groupBox_rr_Enter(object sender, EventArgs e)
         {
 
         }

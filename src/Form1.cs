@@ -35,8 +35,8 @@ namespace PCSet
         List<Int64> mEventCreateSecond = new List<Int64>();
 
         SynchronizationContext _syncContext;
-        private System.Timers.Timer timer;
-        private System.Timers.Timer timer2;
+        private System.Timers.Timer clearMemoryTimer;
+        private System.Timers.Timer secondTimer;
         private System.Threading.Timer timer1;
         private bool debug_level = false;   
         private bool IsInterrupt = false;
@@ -388,16 +388,16 @@ namespace PCSet
             SendThd.Start();
 
             //计算接收超时的定时器
-            timer = new System.Timers.Timer(10000);
-            timer.Elapsed += new ElapsedEventHandler(theout);
-            timer.AutoReset = true;
-            timer.Enabled = true;
+            clearMemoryTimer = new System.Timers.Timer(10000);
+            clearMemoryTimer.Elapsed += new ElapsedEventHandler(clearMemoryTimerHandler);
+            clearMemoryTimer.AutoReset = true;
+            clearMemoryTimer.Enabled = true;
 
             //计算事件速度的定时器
-            timer2 = new System.Timers.Timer(1000);
-            timer2.Elapsed += new ElapsedEventHandler(secondTimerHandler);
-            timer2.AutoReset = true;
-            timer2.Enabled = true;
+            secondTimer = new System.Timers.Timer(1000);
+            secondTimer.Elapsed += new ElapsedEventHandler(secondTimerHandler);
+            secondTimer.AutoReset = true;
+            secondTimer.Enabled = true;
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
@@ -405,14 +405,14 @@ namespace PCSet
             // The interrupt flag is set before the timers are stopped, so code that checks it sees
             // shutdown first.
             IsInterrupt = true;
-            timer.Enabled = false;
-            timer2.Enabled = false;
+            clearMemoryTimer.Enabled = false;
+            secondTimer.Enabled = false;
 
-            timer.Close();
-            timer2.Close();
+            clearMemoryTimer.Close();
+            secondTimer.Close();
 
-            timer.Dispose();
-            timer2.Dispose();
+            clearMemoryTimer.Dispose();
+            secondTimer.Dispose();
         }
 
         private void server_ClientConnected(object sender, TcpClientConnectedEventArgs e)
@@ -427,13 +427,13 @@ namespace PCSet
             // The counter is incremented on the socket thread and its value is captured as text
             // here. The label shows the count at the moment of this event, even if the Post runs
             // later.
-            _syncContext.Post(UpdateDisTime, Interlocked.Increment(ref dis_count).ToString());
+            _syncContext.Post(UpdateDisCount, Interlocked.Increment(ref dis_count).ToString());
         }
 
         void server_DatagramReceived(object sender, TcpDatagramReceivedEventArgs<byte[]> e)
         {
             // Every datagram counts, including ones rejected below for being too short.
-            _syncContext.Post(UpdateRecTime, Interlocked.Increment(ref rec_count).ToString());
+            _syncContext.Post(UpdateRecCount, Interlocked.Increment(ref rec_count).ToString());
             string ipaddress = ((System.Net.IPEndPoint)e.TcpClient.Client.RemoteEndPoint).Address.ToString();
             byte[] recByteBuffer = e.Datagram;
 
@@ -448,13 +448,13 @@ namespace PCSet
             if ((ipaddress == mIpAddress.ToString()) && (recByteBuffer[6] != 0x00) && (recByteBuffer[6] != 0x02))
             {
                 //异步处理读取到的数据，以防止主线程阻塞
-                Thread thd2 = new Thread(() => { ProcessRecPack(recByteBuffer); });
-                thd2.Start();
+                Thread thread = new Thread(() => { ProcessRecPack(recByteBuffer); });
+                thread.Start();
             }
             else if (recByteBuffer[6] == 0x02)
             {
-                Thread thd2 = new Thread(() => { ProcessHeartPack(ipaddress, recByteBuffer); });
-                thd2.Start();
+                Thread thread = new Thread(() => { ProcessHeartPack(ipaddress, recByteBuffer); });
+                thread.Start();
             }
             else if (recByteBuffer[6] == 0x00)
             {
@@ -463,42 +463,38 @@ namespace PCSet
                 if (recByteBuffer.Length != 11)
                     return;
 
-                Thread thd2 = new Thread(() => { ProcessRecPackconfirm(ipaddress, recByteBuffer); });
-                thd2.Start();
+                Thread thread = new Thread(() => { ProcessRecPackconfirm(ipaddress, recByteBuffer); });
+                thread.Start();
             }
         }
 
-        void UpdateDisTime(object text)
+        void UpdateDisCount(object text)
         {
-            StringBuilder num = new StringBuilder((String)text);
-            lab_dis_count.Text = num.ToString();
+            lab_dis_count.Text = (string)text;
         }
 
-        void UpdateRecTime(object text)
+        void UpdateRecCount(object text)
         {
-            StringBuilder num = new StringBuilder((String)text);
-            lab_rec_count.Text = num.ToString();
+            lab_rec_count.Text = (string)text;
         }
 
-        void UpdateHeartTime(object text)
+        void UpdateHeartCount(object text)
         {
-            StringBuilder num = new StringBuilder((String)text);
-            lab_heart_count.Text = num.ToString();
+            lab_heart_count.Text = (string)text;
         }
 
         void UpdateEventCount(object text)
         {
             lock (locker_mEventCount)
             {
-                StringBuilder ip_address = new StringBuilder((String)text);
-                if (lvw_ip.Items.ContainsKey(ip_address.ToString()))
+                string ip_address = (string)text;
+                if (lvw_ip.Items.ContainsKey(ip_address))
                 {
                     // mEventCount and mEventCreateSecond run parallel to lvw_ip.Items by index.
                     // The item's position is therefore the index into both lists. This holds only
                     // while additions and removals of all three happen together under
                     // locker_mEventCount.
-                    int tmp = lvw_ip.Items.IndexOfKey(ip_address.ToString());
-                    mEventCount[tmp]++;
+                    mEventCount[lvw_ip.Items.IndexOfKey(ip_address)]++;
                 }
             }
         }
@@ -507,12 +503,12 @@ namespace PCSet
         {
             lock (locker_mEventCount)
             {
-                StringBuilder ip_address = new StringBuilder((String)text);
+                string ip_address = (string)text;
                 // The address is the item's key, so a device that reconnects from the same address
                 // keeps one row and its existing counters.
-                if (!lvw_ip.Items.ContainsKey(ip_address.ToString()))
+                if (!lvw_ip.Items.ContainsKey(ip_address))
                 {
-                    lvw_ip.Items.Add(ip_address.ToString(), ip_address.ToString(), ip_address.ToString());
+                    lvw_ip.Items.Add(ip_address, ip_address, ip_address);
                     mEventCount.Add(0);
                     // The creation second is stored alongside the count so that a rate can later
                     // be worked out from the time the row existed. For example, 30 events after 10
@@ -539,7 +535,7 @@ namespace PCSet
             // The index and the item's text are read before anything is removed, since both refer
             // to the row that is about to disappear.
             int index = (int)num;
-            StringBuilder ip_address = new StringBuilder(lvw_ip.Items[index].Text);
+            string ip_address = lvw_ip.Items[index].Text;
 
             lock (locker_mEventCount)
             {
@@ -560,7 +556,7 @@ namespace PCSet
                     mIpAddress.Append("NoDevice");
                     chb_all.Checked = false;
                 }
-                else if (ip_address.ToString().CompareTo(mIpAddress.ToString()) == 0)
+                else if (ip_address.CompareTo(mIpAddress.ToString()) == 0)
                 {
                     lvw_ip.Items[0].Selected = true;
                     lvw_ip.Items[0].BackColor = FocusColor;
@@ -586,7 +582,7 @@ namespace PCSet
             }
 
             // The client is stopped last, after the UI and lists no longer refer to it.
-            server.stopClient(ip_address.ToString());
+            server.stopClient(ip_address);
         }
 
         private void lvw_ip_ItemChecked(object sender, ItemCheckedEventArgs e)
@@ -695,7 +691,7 @@ namespace PCSet
         {
             isUserOperator = true;
             // Space toggles a check box, so the keyboard path mirrors a left click.
-            if (e.KeyValue == ((char)Keys.Space))
+            if (e.KeyCode == Keys.Space)
             {
                 chb_all_up(sender, e);
             }
