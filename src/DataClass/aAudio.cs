@@ -1,3 +1,5 @@
+using PCSet.DataClass.Client;
+
 namespace PCSet.DataClass
 {
     /// <summary>
@@ -55,22 +57,22 @@ namespace PCSet.DataClass
         public bool Process(byte[] aData)
         {
             if (aData[0] == 0xff)
-                bNotFunFlag[0] = true;
+                bNotFunFlag[(int)cAudio.Volume] = true;
             else
                 iVolume = aData[0];
             if (aData[1] == 0xff)
-                bNotFunFlag[1] = true;
+                bNotFunFlag[(int)cAudio.LevelMeter] = true;
             else
                 bLevelMeter = (aData[1] == 1);
             if (aData[2] == 0xff)
-                bNotFunFlag[2] = true;
+                bNotFunFlag[(int)cAudio.AudioCh] = true;
             else
             {
                 iAudioCh = byteToBinaryInts(aData[3], 8);
                 iAudioCh[aData[2]]++;
             }
             if (aData[4] == 0xff)
-                bNotFunFlag[3] = true;
+                bNotFunFlag[(int)cAudio.Mute] = true;
             else
                 bMute = (aData[4] == 1);
             return true;

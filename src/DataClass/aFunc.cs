@@ -1,3 +1,5 @@
+using PCSet.DataClass.Client;
+
 namespace PCSet.DataClass
 {
     /// <summary>
@@ -103,7 +105,7 @@ namespace PCSet.DataClass
         public bool Process(byte[] aData)
         {
             if (aData[0] == 0xff)
-                bNotFunFlag[0] = true;
+                bNotFunFlag[(int)cFunction.Scan] = true;
             else
             {
                 // A value above 50 is folded back and marks the second scan mode as unavailable.
@@ -118,36 +120,36 @@ namespace PCSet.DataClass
                 iScan[aData[0]]++;
             }
             if (aData[2] == 0xff)
-                bNotFunFlag[1] = true;
+                bNotFunFlag[(int)cFunction.AspectRatio] = true;
             else
             {
                 iAspectRatio = byteToBinaryInts(aData[3], 2);
                 iAspectRatio[aData[2]]++;
             }
             if (aData[4] == 0xff)
-                bNotFunFlag[2] = true;
+                bNotFunFlag[(int)cFunction.CheckField] = true;
             else
             {
                 iCheckField = byteToBinaryInts(aData[5], 5);
                 iCheckField[aData[4]]++;
             }
             if (aData[6] == 0xff)
-                bNotFunFlag[3] = true;
+                bNotFunFlag[(int)cFunction.HVDelay] = true;
             else
             {
                 iHVDelay = byteToBinaryInts(aData[7], 4);
                 iHVDelay[aData[6]]++;
             }
             if (aData[8] == 0xff)
-                bNotFunFlag[4] = true;
+                bNotFunFlag[(int)cFunction.Freeze] = true;
             else
                 bFreeze = (aData[8] == 1);
             if (aData[9] == 0xff)
-                bNotFunFlag[5] = true;
+                bNotFunFlag[(int)cFunction.Underscan] = true;
             else
                 bUnderscan = (aData[9] == 1);
             if (aData[10] == 0xff)
-                bNotFunFlag[6] = true;
+                bNotFunFlag[(int)cFunction.Zoom] = true;
             else
             {
                 // Nine slots take both spare bytes that follow.
@@ -155,7 +157,7 @@ namespace PCSet.DataClass
                 iZOOM[aData[10]]++;
             }
             if (aData[13] == 0xff)
-                bNotFunFlag[7] = true;
+                bNotFunFlag[(int)cFunction.Anamorphic] = true;
             else
             {
                 // The next byte is the image flip, so these start from zero.
@@ -163,7 +165,7 @@ namespace PCSet.DataClass
                 iAnamorphic[aData[13]]++;
             }
             if (aData[14] == 0xff)
-                bNotFunFlag[8] = true;
+                bNotFunFlag[(int)cFunction.ImageFlip] = true;
             else
             {
                 iImageFlip = byteToBinaryInts(0x00, 4);

@@ -153,11 +153,11 @@ namespace PCSet.DataClass
         /// </summary>
         public bool Process(byte[] aData)
         {
-            iBrightness = mToSByte((sbyte)0, aData[0]);
-            iContrast = mToSByte((sbyte)1, aData[1]);
-            iSaturation = mToSByte((sbyte)2, aData[2]);
-            iTint = mToSByte((sbyte)3, aData[3]);
-            iSharpness = mToSByte((sbyte)4, aData[4]);
+            iBrightness = mClampValue(0, aData[0]);
+            iContrast = mClampValue(1, aData[1]);
+            iSaturation = mClampValue(2, aData[2]);
+            iTint = mClampValue(3, aData[3]);
+            iSharpness = mClampValue(4, aData[4]);
             // A value above 50 is folded back, e.g. 99 becomes 1, and marks RGB range as not
             // adjustable.
             if (aData[5] > 50)
@@ -230,7 +230,7 @@ namespace PCSet.DataClass
         /// Returns 0xff unchanged for an unsupported function so the caller can still store it;
         /// other values above 100 become 98.
         /// </summary>
-        private byte mToSByte(sbyte Index, byte HexValue)
+        private byte mClampValue(sbyte Index, byte HexValue)
         {
 
             byte s = HexValue;

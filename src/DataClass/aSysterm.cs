@@ -1,3 +1,5 @@
+using PCSet.DataClass.Client;
+
 namespace PCSet.DataClass
 {
     /// <summary>
@@ -62,7 +64,7 @@ namespace PCSet.DataClass
         public bool Process(byte[] aData)
         {
             if (aData[0] == 0xff)
-                bNotFunFlag[0] = true;
+                bNotFunFlag[(int)cSysterm.Language] = true;
             else
             {
                 // Each option uses a pair: the first byte is the selected index, the second is
@@ -81,18 +83,18 @@ namespace PCSet.DataClass
                     this.bLogo = false;
             }
             if (aData[3] == 0xff)
-                bNotFunFlag[2] = true;
+                bNotFunFlag[(int)cSysterm.ColorBar] = true;
             else
             {
                 iColorBar = byteToBinaryInts(aData[4], 4);
                 iColorBar[aData[3]]++;
             }
             if (aData[9] == 0xff)
-                bNotFunFlag[5] = true;
+                bNotFunFlag[(int)cSysterm.BackLight] = true;
             else
                 iBackLight = aData[9];
             if (aData[10] == 0xff)
-                bNotFunFlag[6] = true;
+                bNotFunFlag[(int)cSysterm.OSDTimer] = true;
             else
             {
                 iOSDTimer = byteToBinaryInts(aData[11], 4);

@@ -1,3 +1,5 @@
+using PCSet.DataClass.Client;
+
 namespace PCSet.DataClass
 {
     /// <summary>
@@ -143,7 +145,7 @@ namespace PCSet.DataClass
         public bool Process(byte[] aData)
         {
             if (aData[0] == 0xff)
-                bNotFunFlag[0] = true;
+                bNotFunFlag[(int)cWaveform.Waveform] = true;
             else
             {
                 // The waveform uses two bytes for the base decoder, giving 9 slots.
@@ -159,7 +161,7 @@ namespace PCSet.DataClass
                 iWaveformTrans[aData[3]]++;
             }
             if (aData[5] == 0xff)
-                bNotFunFlag[2] = true;
+                bNotFunFlag[(int)cWaveform.Histogram] = true;
             else
             {
                 // Nine slots take the two-byte decoder; the block has one byte for it, so the
@@ -168,7 +170,7 @@ namespace PCSet.DataClass
                 iHistogram[aData[5]]++;
             }
             if (aData[7] == 0xff)
-                bNotFunFlag[3] = true;
+                bNotFunFlag[(int)cWaveform.Peaking] = true;
             else
             {
                 if (aData[7] == 1)
@@ -177,18 +179,18 @@ namespace PCSet.DataClass
                     this.bPeaking = false;
             }
             if (aData[8] == 0xff)
-                bNotFunFlag[4] = true;
+                bNotFunFlag[(int)cWaveform.PeakingColor] = true;
             else
             {
                 iPeakingColor = byteToBinaryInts(aData[9], 8);
                 iPeakingColor[aData[8]]++;
             }
             if (aData[10] == 0xff)
-                bNotFunFlag[5] = true;
+                bNotFunFlag[(int)cWaveform.PeakingLevel] = true;
             else
                 iPeakingLevel = aData[10];
             if (aData[11] == 0xff)
-                bNotFunFlag[6] = true;
+                bNotFunFlag[(int)cWaveform.FalseColor] = true;
             else
             {
                 // Decodes from zero rather than a reply byte, so only the selected slot ends up
@@ -197,7 +199,7 @@ namespace PCSet.DataClass
                 iFalseColor[aData[11]]++;
             }
             if (aData[12] == 0xff)
-                bNotFunFlag[7] = true;
+                bNotFunFlag[(int)cWaveform.Exposure] = true;
             else
             {
                 // Only 1 turns exposure on; any other non-0xff value turns it off.
@@ -207,18 +209,18 @@ namespace PCSet.DataClass
                     this.bExposure = false;
             }
             if (aData[13] == 0xff)
-                bNotFunFlag[8] = true;
+                bNotFunFlag[(int)cWaveform.ExposureLevel] = true;
             else
                 iExposureLevel = aData[13];
             if (aData[14] == 0xff)
-                bNotFunFlag[9] = true;
+                bNotFunFlag[(int)cWaveform.TimerCode] = true;
             else
             {
                 iTimerCode = byteToBinaryInts(aData[15], 4);
                 iTimerCode[aData[14]]++;
             }
             if (aData[16] == 0xff)
-                bNotFunFlag[10] = true;
+                bNotFunFlag[(int)cWaveform.FColorTable] = true;
             else
             {
                 if (aData[16] == 1)
@@ -227,7 +229,7 @@ namespace PCSet.DataClass
                     this.bFColorTable = false;
             }
             if (aData[17] == 0xff)
-                bNotFunFlag[11] = true;
+                bNotFunFlag[(int)cWaveform.Vector] = true;
             else
             {
                 if (aData[17] == 1)
@@ -236,7 +238,7 @@ namespace PCSet.DataClass
                     this.bVector = false;
             }
             if (aData[18] == 0xff)
-                bNotFunFlag[12] = true;
+                bNotFunFlag[(int)cWaveform.Transparency] = true;
             else
             {
                 // Also starts from zero, so exactly one slot is 1.
@@ -245,7 +247,7 @@ namespace PCSet.DataClass
             }
             // Full mode is read from byte 20; byte 19 is not used.
             if (aData[20] == 0xff)
-                bNotFunFlag[13] = true;
+                bNotFunFlag[(int)cWaveform.FullMode] = true;
             else
             {
                 iFullMode = byteToBinaryInts(0x00, 5);
